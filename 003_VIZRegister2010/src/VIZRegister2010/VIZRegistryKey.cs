@@ -1,0 +1,95 @@
+namespace VIZRegister
+{
+    using Microsoft.Win32;
+    using System;
+    using System.Security.Principal;
+
+    internal class VIZRegistryKey
+    {
+        public string szCompany = "";
+        public string szProgramName = "";
+        public string szIconPath = "";
+        public string szProgramPath = "";
+        public int nType;
+
+        public void SetFileLink_RegistryKey(bool bEnable, string szExt)
+        {
+            try
+            {
+                WindowsIdentity current = WindowsIdentity.GetCurrent();
+                if (current != null && !new WindowsPrincipal(current).IsInRole(WindowsBuiltInRole.Administrator))
+                {
+                    return;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
+                string szPmPath = szProgramPath;
+                string szICONPath = szIconPath;
+                if (bEnable)
+                {
+                    using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(string.Format(".{0}", szExt)))
+                    {
+                        // Back up old value and set to new one.
+                        String oldVal = (String)key.GetValue(null);
+                        if (!string.IsNullOrEmpty(oldVal))
+                        {
+                            key.SetValue("VIZback", oldVal);
+                        }
+                        else
+                        {
+                            key.SetValue("VIZback", string.Empty);
+                        }
+                        key.SetValue(null, string.Format("VIZ_{0}", szExt));
+                    }
+
+
+                    //Create value for explorer icon clicked .viz for VIZ program.
+                    using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(string.Format("VIZ_{0}", szExt)))
+                    {
+                        using (RegistryKey myKey = key.CreateSubKey("DefaultIcon"))
+                        {
+                            myKey.SetValue(null, szICONPath);
+                        }
+
+
+                        using (RegistryKey myKey = key.CreateSubKey("shell"))
+                        {
+                            using (RegistryKey kindOfSubKey = myKey.CreateSubKey("open"))
+                            {
+                                kindOfSubKey.SetValue(null, "&Open");
+                                using (RegistryKey subSubKmyKey = kindOfSubKey.CreateSubKey("command"))
+                                {
+                                    subSubKmyKey.SetValue(null, String.Format("\"{0}\" \"%1\"", szPmPath));
+                                }
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    // If not remove VIZ registry keys and recover.
+
+                    using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(string.Format(".{0}", szExt)))
+                    {
+                        String oldVal = (String)key.GetValue("VIZback");
+                        if (!string.IsNullOrEmpty(oldVal))
+                        {
+                            key.DeleteValue("VIZback");
+                            key.SetValue(null, oldVal);
+                        }
+                        Registry.ClassesRoot.DeleteSubKeyTree(string.Format("VIZ_{0}", szExt));
+                    }
+                }
+                MessageHelper.ApplyRegistryKey();
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+
+}
