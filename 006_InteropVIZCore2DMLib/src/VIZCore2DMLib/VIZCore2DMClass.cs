@@ -381,5 +381,21 @@ namespace VIZCore2DMLib
 
 		[DispId(121), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		public virtual extern ushort GetEntityColorInv();
+
+		public virtual extern event _DVIZCore2DMEvents_OnUpdateReviewEventHandler OnUpdateReview;
+
+		public virtual extern event _DVIZCore2DMEvents_OnProgressShowEventHandler OnProgressShow;
+
+		public virtual extern event _DVIZCore2DMEvents_OnProgressStateEventHandler OnProgressState;
+
+		public virtual extern event _DVIZCore2DMEvents_OnProgressHideEventHandler OnProgressHide;
+
+		public virtual extern event _DVIZCore2DMEvents_OnInitializedVIZCore2DEventHandler OnInitializedVIZCore2D;
+
+		public virtual extern event _DVIZCore2DMEvents_OnDragPrintAreaEventHandler OnDragPrintArea;
+
+		public virtual extern event _DVIZCore2DMEvents_OnCompareFileSelectedEventHandler OnCompareFileSelected;
+
+		public virtual extern event _DVIZCore2DMEvents_OnCompareCloseEventHandler OnCompareClose;
 	}
 }

@@ -66,6 +66,28 @@ namespace VIZCore2DMLib
 
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DVIZCore2DMEvents_OnCompareCloseEventHandler();
+
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DVIZCore2DMEvents), typeof(_DVIZCore2DMEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DVIZCore2DMEvents_Event
+    {
+        event _DVIZCore2DMEvents_OnUpdateReviewEventHandler OnUpdateReview;
+
+        event _DVIZCore2DMEvents_OnProgressShowEventHandler OnProgressShow;
+
+        event _DVIZCore2DMEvents_OnProgressStateEventHandler OnProgressState;
+
+        event _DVIZCore2DMEvents_OnProgressHideEventHandler OnProgressHide;
+
+        event _DVIZCore2DMEvents_OnInitializedVIZCore2DEventHandler OnInitializedVIZCore2D;
+
+        event _DVIZCore2DMEvents_OnDragPrintAreaEventHandler OnDragPrintArea;
+
+        event _DVIZCore2DMEvents_OnCompareFileSelectedEventHandler OnCompareFileSelected;
+
+        event _DVIZCore2DMEvents_OnCompareCloseEventHandler OnCompareClose;
+    }
 }
 
 #pragma warning restore 1591

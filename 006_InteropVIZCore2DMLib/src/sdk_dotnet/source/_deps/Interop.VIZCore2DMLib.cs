@@ -628,4 +628,11 @@ namespace VIZCore2DMLib
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         ushort GetEntityColorInv();
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("3DBD7F5A-623B-41FA-B4E7-5D7274A59B7E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(VIZCore2DMClass))]
+    public interface VIZCore2DM : _DVIZCore2DM, _DVIZCore2DMEvents_Event
+    {
+    }
 }
