@@ -356,401 +356,401 @@ namespace AxVIZCore3DMLib
 
         internal void RaiseOnOnSelectedObject(object sender, _DVIZCore3DMEvents_OnSelectedObjectEvent e)
         {
-            if (this.OnOnSelectedObject != null)
+            if (this.OnSelectedObject != null)
             {
-                this.OnOnSelectedObject(sender, e);
+                this.OnSelectedObject(sender, e);
             }
         }
 
         internal void RaiseOnOnKeyDown(object sender, _DVIZCore3DMEvents_OnKeyDownEvent e)
         {
-            if (this.OnOnKeyDown != null)
+            if (this.OnKeyDown != null)
             {
-                this.OnOnKeyDown(sender, e);
+                this.OnKeyDown(sender, e);
             }
         }
 
         internal void RaiseOnOnRateOfProgress(object sender, _DVIZCore3DMEvents_OnRateOfProgressEvent e)
         {
-            if (this.OnOnRateOfProgress != null)
+            if (this.OnRateOfProgress != null)
             {
-                this.OnOnRateOfProgress(sender, e);
+                this.OnRateOfProgress(sender, e);
             }
         }
 
         internal void RaiseOnOnChangingObjectColor(object sender, _DVIZCore3DMEvents_OnChangingObjectColorEvent e)
         {
-            if (this.OnOnChangingObjectColor != null)
+            if (this.OnChangingObjectColor != null)
             {
-                this.OnOnChangingObjectColor(sender, e);
+                this.OnChangingObjectColor(sender, e);
             }
         }
 
         internal void RaiseOnOnChangingObjectAlpha(object sender, _DVIZCore3DMEvents_OnChangingObjectAlphaEvent e)
         {
-            if (this.OnOnChangingObjectAlpha != null)
+            if (this.OnChangingObjectAlpha != null)
             {
-                this.OnOnChangingObjectAlpha(sender, e);
+                this.OnChangingObjectAlpha(sender, e);
             }
         }
 
         internal void RaiseOnOnChangingMoveObject(object sender, _DVIZCore3DMEvents_OnChangingMoveObjectEvent e)
         {
-            if (this.OnOnChangingMoveObject != null)
+            if (this.OnChangingMoveObject != null)
             {
-                this.OnOnChangingMoveObject(sender, e);
+                this.OnChangingMoveObject(sender, e);
             }
         }
 
         internal void RaiseOnOnChangingRotateObject(object sender, _DVIZCore3DMEvents_OnChangingRotateObjectEvent e)
         {
-            if (this.OnOnChangingRotateObject != null)
+            if (this.OnChangingRotateObject != null)
             {
-                this.OnOnChangingRotateObject(sender, e);
+                this.OnChangingRotateObject(sender, e);
             }
         }
 
         internal void RaiseOnOnSelectedObjects(object sender, EventArgs e)
         {
-            if (this.OnOnSelectedObjects != null)
+            if (this.OnSelectedObjects != null)
             {
-                this.OnOnSelectedObjects(sender, e);
+                this.OnSelectedObjects(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedReviews(object sender, EventArgs e)
         {
-            if (this.OnOnChangedReviews != null)
+            if (this.OnChangedReviews != null)
             {
-                this.OnOnChangedReviews(sender, e);
+                this.OnChangedReviews(sender, e);
             }
         }
 
         internal void RaiseOnOnUnseletedAllReview(object sender, EventArgs e)
         {
-            if (this.OnOnUnseletedAllReview != null)
+            if (this.OnUnseletedAllReview != null)
             {
-                this.OnOnUnseletedAllReview(sender, e);
+                this.OnUnseletedAllReview(sender, e);
             }
         }
 
         internal void RaiseOnOnSeletedReview(object sender, _DVIZCore3DMEvents_OnSeletedReviewEvent e)
         {
-            if (this.OnOnSeletedReview != null)
+            if (this.OnSeletedReview != null)
             {
-                this.OnOnSeletedReview(sender, e);
+                this.OnSeletedReview(sender, e);
             }
         }
 
         internal void RaiseOnOnAddSeletedReview(object sender, _DVIZCore3DMEvents_OnAddSeletedReviewEvent e)
         {
-            if (this.OnOnAddSeletedReview != null)
+            if (this.OnAddSeletedReview != null)
             {
-                this.OnOnAddSeletedReview(sender, e);
+                this.OnAddSeletedReview(sender, e);
             }
         }
 
         internal void RaiseOnOnCancelReview(object sender, EventArgs e)
         {
-            if (this.OnOnCancelReview != null)
+            if (this.OnCancelReview != null)
             {
-                this.OnOnCancelReview(sender, e);
+                this.OnCancelReview(sender, e);
             }
         }
 
         internal void RaiseOnOnHidedReview(object sender, _DVIZCore3DMEvents_OnHidedReviewEvent e)
         {
-            if (this.OnOnHidedReview != null)
+            if (this.OnHidedReview != null)
             {
-                this.OnOnHidedReview(sender, e);
+                this.OnHidedReview(sender, e);
             }
         }
 
         internal void RaiseOnOnEditingReview(object sender, _DVIZCore3DMEvents_OnEditingReviewEvent e)
         {
-            if (this.OnOnEditingReview != null)
+            if (this.OnEditingReview != null)
             {
-                this.OnOnEditingReview(sender, e);
+                this.OnEditingReview(sender, e);
             }
         }
 
         internal void RaiseOnOnRemovedReview(object sender, _DVIZCore3DMEvents_OnRemovedReviewEvent e)
         {
-            if (this.OnOnRemovedReview != null)
+            if (this.OnRemovedReview != null)
             {
-                this.OnOnRemovedReview(sender, e);
+                this.OnRemovedReview(sender, e);
             }
         }
 
         internal void RaiseOnOnFinishedClashTestTask(object sender, _DVIZCore3DMEvents_OnFinishedClashTestTaskEvent e)
         {
-            if (this.OnOnFinishedClashTestTask != null)
+            if (this.OnFinishedClashTestTask != null)
             {
-                this.OnOnFinishedClashTestTask(sender, e);
+                this.OnFinishedClashTestTask(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedNodeIndex(object sender, _DVIZCore3DMEvents_OnChangedNodeIndexEvent e)
         {
-            if (this.OnOnChangedNodeIndex != null)
+            if (this.OnChangedNodeIndex != null)
             {
-                this.OnOnChangedNodeIndex(sender, e);
+                this.OnChangedNodeIndex(sender, e);
             }
         }
 
         internal void RaiseOnOnProcessMessage(object sender, _DVIZCore3DMEvents_OnProcessMessageEvent e)
         {
-            if (this.OnOnProcessMessage != null)
+            if (this.OnProcessMessage != null)
             {
-                this.OnOnProcessMessage(sender, e);
+                this.OnProcessMessage(sender, e);
             }
         }
 
         internal void RaiseOnOnShowValueChanged(object sender, _DVIZCore3DMEvents_OnShowValueChangedEvent e)
         {
-            if (this.OnOnShowValueChanged != null)
+            if (this.OnShowValueChanged != null)
             {
-                this.OnOnShowValueChanged(sender, e);
+                this.OnShowValueChanged(sender, e);
             }
         }
 
         internal void RaiseOnOnRemovedNode(object sender, _DVIZCore3DMEvents_OnRemovedNodeEvent e)
         {
-            if (this.OnOnRemovedNode != null)
+            if (this.OnRemovedNode != null)
             {
-                this.OnOnRemovedNode(sender, e);
+                this.OnRemovedNode(sender, e);
             }
         }
 
         internal void RaiseOnOnChangingRenameNode(object sender, _DVIZCore3DMEvents_OnChangingRenameNodeEvent e)
         {
-            if (this.OnOnChangingRenameNode != null)
+            if (this.w != null)
             {
-                this.OnOnChangingRenameNode(sender, e);
+                this.w(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedSectionPosition(object sender, EventArgs e)
         {
-            if (this.OnOnChangedSectionPosition != null)
+            if (this.aa != null)
             {
-                this.OnOnChangedSectionPosition(sender, e);
+                this.aa(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedReviewArrowPosition(object sender, _DVIZCore3DMEvents_OnChangedReviewArrowPositionEvent e)
         {
-            if (this.OnOnChangedReviewArrowPosition != null)
+            if (this.ab != null)
             {
-                this.OnOnChangedReviewArrowPosition(sender, e);
+                this.ab(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedSectionParam(object sender, _DVIZCore3DMEvents_OnChangedSectionParamEvent e)
         {
-            if (this.OnOnChangedSectionParam != null)
+            if (this.ac != null)
             {
-                this.OnOnChangedSectionParam(sender, e);
+                this.ac(sender, e);
             }
         }
 
         internal void RaiseOnOnActiveXFocused(object sender, EventArgs e)
         {
-            if (this.OnOnActiveXFocused != null)
+            if (this.ad != null)
             {
-                this.OnOnActiveXFocused(sender, e);
+                this.ad(sender, e);
             }
         }
 
         internal void RaiseOnOnExpanedNode(object sender, _DVIZCore3DMEvents_OnExpanedNodeEvent e)
         {
-            if (this.OnOnExpanedNode != null)
+            if (this.ae != null)
             {
-                this.OnOnExpanedNode(sender, e);
+                this.ae(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedAnimationPos(object sender, _DVIZCore3DMEvents_OnChangedAnimationPosEvent e)
         {
-            if (this.OnOnChangedAnimationPos != null)
+            if (this.af != null)
             {
-                this.OnOnChangedAnimationPos(sender, e);
+                this.af(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedLockedHidden(object sender, _DVIZCore3DMEvents_OnChangedLockedHiddenEvent e)
         {
-            if (this.OnOnChangedLockedHidden != null)
+            if (this.ag != null)
             {
-                this.OnOnChangedLockedHidden(sender, e);
+                this.ag(sender, e);
             }
         }
 
         internal void RaiseOnOnEnableHandle(object sender, EventArgs e)
         {
-            if (this.OnOnEnableHandle != null)
+            if (this.ah != null)
             {
-                this.OnOnEnableHandle(sender, e);
+                this.ah(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedUndoRedoState(object sender, _DVIZCore3DMEvents_OnChangedUndoRedoStateEvent e)
         {
-            if (this.OnOnChangedUndoRedoState != null)
+            if (this.ai != null)
             {
-                this.OnOnChangedUndoRedoState(sender, e);
+                this.ai(sender, e);
             }
         }
 
         internal void RaiseOnOnMouseSelectSection(object sender, _DVIZCore3DMEvents_OnMouseSelectSectionEvent e)
         {
-            if (this.OnOnMouseSelectSection != null)
+            if (this.aj != null)
             {
-                this.OnOnMouseSelectSection(sender, e);
+                this.aj(sender, e);
             }
         }
 
         internal void RaiseOnOnMoveHandleDragEnd(object sender, EventArgs e)
         {
-            if (this.OnOnMoveHandleDragEnd != null)
+            if (this.ak != null)
             {
-                this.OnOnMoveHandleDragEnd(sender, e);
+                this.ak(sender, e);
             }
         }
 
         internal void RaiseOnOnResetTransform(object sender, EventArgs e)
         {
-            if (this.OnOnResetTransform != null)
+            if (this.al != null)
             {
-                this.OnOnResetTransform(sender, e);
+                this.al(sender, e);
             }
         }
 
         internal void RaiseOnOnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadius(object sender, _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEvent e)
         {
-            if (this.OnOnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadius != null)
+            if (this.am != null)
             {
-                this.OnOnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadius(sender, e);
+                this.am(sender, e);
             }
         }
 
         internal void RaiseOnOnGetGeoPick1EdgeDirection(object sender, _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEvent e)
         {
-            if (this.OnOnGetGeoPick1EdgeDirection != null)
+            if (this.an != null)
             {
-                this.OnOnGetGeoPick1EdgeDirection(sender, e);
+                this.an(sender, e);
             }
         }
 
         internal void RaiseOnOnGetGeoPick2Point2Direction(object sender, _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEvent e)
         {
-            if (this.OnOnGetGeoPick2Point2Direction != null)
+            if (this.ao != null)
             {
-                this.OnOnGetGeoPick2Point2Direction(sender, e);
+                this.ao(sender, e);
             }
         }
 
         internal void RaiseOnOnRequetCreateGroup(object sender, EventArgs e)
         {
-            if (this.OnOnRequetCreateGroup != null)
+            if (this.ap != null)
             {
-                this.OnOnRequetCreateGroup(sender, e);
+                this.ap(sender, e);
             }
         }
 
         internal void RaiseOnOnUndercutBuildProgress(object sender, _DVIZCore3DMEvents_OnUndercutBuildProgressEvent e)
         {
-            if (this.OnOnUndercutBuildProgress != null)
+            if (this.aq != null)
             {
-                this.OnOnUndercutBuildProgress(sender, e);
+                this.aq(sender, e);
             }
         }
 
         internal void RaiseOnOnBoxSelectionWithImageCapture(object sender, EventArgs e)
         {
-            if (this.OnOnBoxSelectionWithImageCapture != null)
+            if (this.ar != null)
             {
-                this.OnOnBoxSelectionWithImageCapture(sender, e);
+                this.ar(sender, e);
             }
         }
 
         internal void RaiseOnOnMISCreate(object sender, _DVIZCore3DMEvents_OnMISCreateEvent e)
         {
-            if (this.OnOnMISCreate != null)
+            if (this.at != null)
             {
-                this.OnOnMISCreate(sender, e);
+                this.at(sender, e);
             }
         }
 
         internal void RaiseOnOnMISCUpdateSelection(object sender, EventArgs e)
         {
-            if (this.OnOnMISCUpdateSelection != null)
+            if (this.au != null)
             {
-                this.OnOnMISCUpdateSelection(sender, e);
+                this.au(sender, e);
             }
         }
 
         internal void RaiseOnOnRequsetExtOffset(object sender, EventArgs e)
         {
-            if (this.OnOnRequsetExtOffset != null)
+            if (this.av != null)
             {
-                this.OnOnRequsetExtOffset(sender, e);
+                this.av(sender, e);
             }
         }
 
         internal void RaiseOnOnPickColor(object sender, _DVIZCore3DMEvents_OnPickColorEvent e)
         {
-            if (this.OnOnPickColor != null)
+            if (this.aw != null)
             {
-                this.OnOnPickColor(sender, e);
+                this.aw(sender, e);
             }
         }
 
         internal void RaiseOnOnTracking(object sender, _DVIZCore3DMEvents_OnTrackingEvent e)
         {
-            if (this.OnOnTracking != null)
+            if (this.ax != null)
             {
-                this.OnOnTracking(sender, e);
+                this.ax(sender, e);
             }
         }
 
         internal void RaiseOnOnUserViewText(object sender, EventArgs e)
         {
-            if (this.OnOnUserViewText != null)
+            if (this.ay != null)
             {
-                this.OnOnUserViewText(sender, e);
+                this.ay(sender, e);
             }
         }
 
         internal void RaiseOnOnOptionReview(object sender, _DVIZCore3DMEvents_OnOptionReviewEvent e)
         {
-            if (this.OnOnOptionReview != null)
+            if (this.az != null)
             {
-                this.OnOnOptionReview(sender, e);
+                this.az(sender, e);
             }
         }
 
         internal void RaiseOnOnCameraStateChanged(object sender, EventArgs e)
         {
-            if (this.OnOnCameraStateChanged != null)
+            if (this.OnCameraStateChanged != null)
             {
-                this.OnOnCameraStateChanged(sender, e);
+                this.OnCameraStateChanged(sender, e);
             }
         }
 
         internal void RaiseOnOnModelTreeScrollUpdate(object sender, _DVIZCore3DMEvents_OnModelTreeScrollUpdateEvent e)
         {
-            if (this.OnOnModelTreeScrollUpdate != null)
+            if (this.OnModelTreeScrollUpdate != null)
             {
-                this.OnOnModelTreeScrollUpdate(sender, e);
+                this.OnModelTreeScrollUpdate(sender, e);
             }
         }
 
         internal void RaiseOnOnModelTreeContextMenu(object sender, _DVIZCore3DMEvents_OnModelTreeContextMenuEvent e)
         {
-            if (this.OnOnModelTreeContextMenu != null)
+            if (this.OnModelTreeContextMenu != null)
             {
-                this.OnOnModelTreeContextMenu(sender, e);
+                this.OnModelTreeContextMenu(sender, e);
             }
         }
     }

@@ -7,6 +7,33 @@ namespace AxVIZCore3DMLib
     ///</summary>
     public partial class AxVIZCore3DM : System.Windows.Forms.AxHost
     {
+        private _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler w;
+        private System.EventHandler aa;
+        private _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler ab;
+        private _DVIZCore3DMEvents_OnChangedSectionParamEventHandler ac;
+        private System.EventHandler ad;
+        private _DVIZCore3DMEvents_OnExpanedNodeEventHandler ae;
+        private _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler af;
+        private _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler ag;
+        private System.EventHandler ah;
+        private _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler ai;
+        private _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler aj;
+        private System.EventHandler ak;
+        private System.EventHandler al;
+        private _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler am;
+        private _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler an;
+        private _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler ao;
+        private System.EventHandler ap;
+        private _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler aq;
+        private System.EventHandler ar;
+        private _DVIZCore3DMEvents_OnMISCreateEventHandler at;
+        private System.EventHandler au;
+        private System.EventHandler av;
+        private _DVIZCore3DMEvents_OnPickColorEventHandler aw;
+        private _DVIZCore3DMEvents_OnTrackingEventHandler ax;
+        private System.EventHandler ay;
+        private _DVIZCore3DMEvents_OnOptionReviewEventHandler az;
+
         public event _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler OnChangingRenameNode
         {
             add

@@ -20,19 +20,19 @@ namespace AxVIZCore3DMLib {
             this.SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(this.AboutBox));
         }
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnSelectedObjectEventHandler OnSelectedObject;
+        public event _DVIZCore3DMEvents_OnSelectedObjectEventHandler OnSelectedObject;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnKeyDownEventHandler OnKeyDown;
+        public event _DVIZCore3DMEvents_OnKeyDownEventHandler OnKeyDown;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnRateOfProgressEventHandler OnRateOfProgress;
+        public event _DVIZCore3DMEvents_OnRateOfProgressEventHandler OnRateOfProgress;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnChangingObjectColorEventHandler OnChangingObjectColor;
+        public event _DVIZCore3DMEvents_OnChangingObjectColorEventHandler OnChangingObjectColor;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnChangingObjectAlphaEventHandler OnChangingObjectAlpha;
+        public event _DVIZCore3DMEvents_OnChangingObjectAlphaEventHandler OnChangingObjectAlpha;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnChangingMoveObjectEventHandler OnChangingMoveObject;
+        public event _DVIZCore3DMEvents_OnChangingMoveObjectEventHandler OnChangingMoveObject;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnChangingRotateObjectEventHandler OnChangingRotateObject;
+        public event _DVIZCore3DMEvents_OnChangingRotateObjectEventHandler OnChangingRotateObject;
         
         public event System.EventHandler OnSelectedObjects;
         
@@ -40,27 +40,33 @@ namespace AxVIZCore3DMLib {
         
         public event System.EventHandler OnUnseletedAllReview;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnSeletedReviewEventHandler OnSeletedReview;
+        public event _DVIZCore3DMEvents_OnSeletedReviewEventHandler OnSeletedReview;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnAddSeletedReviewEventHandler OnAddSeletedReview;
+        public event _DVIZCore3DMEvents_OnAddSeletedReviewEventHandler OnAddSeletedReview;
         
         public event System.EventHandler OnCancelReview;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnHidedReviewEventHandler OnHidedReview;
+        public event _DVIZCore3DMEvents_OnHidedReviewEventHandler OnHidedReview;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnEditingReviewEventHandler OnEditingReview;
+        public event _DVIZCore3DMEvents_OnEditingReviewEventHandler OnEditingReview;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnRemovedReviewEventHandler OnRemovedReview;
+        public event _DVIZCore3DMEvents_OnRemovedReviewEventHandler OnRemovedReview;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnFinishedClashTestTaskEventHandler OnFinishedClashTestTask;
+        public event _DVIZCore3DMEvents_OnFinishedClashTestTaskEventHandler OnFinishedClashTestTask;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnChangedNodeIndexEventHandler OnChangedNodeIndex;
+        public event _DVIZCore3DMEvents_OnChangedNodeIndexEventHandler OnChangedNodeIndex;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnProcessMessageEventHandler OnProcessMessage;
+        public event _DVIZCore3DMEvents_OnProcessMessageEventHandler OnProcessMessage;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnShowValueChangedEventHandler OnShowValueChanged;
+        public event _DVIZCore3DMEvents_OnShowValueChangedEventHandler OnShowValueChanged;
         
-        public event VIZCore3DMLib._DVIZCore3DMEvents_OnRemovedNodeEventHandler OnRemovedNode;
+        public event _DVIZCore3DMEvents_OnRemovedNodeEventHandler OnRemovedNode;
+        
+        public event System.EventHandler OnCameraStateChanged;
+        
+        public event _DVIZCore3DMEvents_OnModelTreeScrollUpdateEventHandler OnModelTreeScrollUpdate;
+        
+        public event _DVIZCore3DMEvents_OnModelTreeContextMenuEventHandler OnModelTreeContextMenu;
     }
 }
 #pragma warning restore 1591
