@@ -1,7 +1,5 @@
 using Aspose.Cells;
 using Aspose.Cells.Drawing;
-using DevExpress.Utils.Svg;
-using DevExpress.XtraSplashScreen;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -120,7 +118,7 @@ namespace eXportExcel
                 ws.Cells[RowIdx, 2].SetStyle(CellStyle);
                 RowIdx++;
 
-                if (ClashTypeName == "2")//그룹검사
+                if (su.ClashType == "2")//그룹검사
                 {
                     ws.Cells[RowIdx, 1].Value = ResouceManager.GetResouce("T0121-7", "고정 그룹2");
                     ws.Cells[RowIdx, 1].SetStyle(CellStyle);
@@ -129,7 +127,7 @@ namespace eXportExcel
                     RowIdx++;
 
                 }
-                else if (ClashTypeName == "4")//이동검사
+                else if (su.ClashType == "3")//이동검사
                 {
                     ws.Cells[RowIdx, 1].Value = ResouceManager.GetResouce("T0121-8", "이동 그룹");
                     ws.Cells[RowIdx, 1].SetStyle(CellStyle);
