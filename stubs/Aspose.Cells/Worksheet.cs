@@ -44,7 +44,6 @@ namespace Aspose.Cells
         /// <summary>Rows printed on every page, such as "$1:$1".</summary>
         public string PrintTitleRows
         {
-            get { return sheet.RepeatingRows?.FormatAsString(); }
             set { sheet.RepeatingRows = CellRangeAddress.ValueOf(value); }
         }
     }
@@ -52,7 +51,7 @@ namespace Aspose.Cells
     public class Cells
     {
         // Excel's default font draws a character 7 pixels wide; a column width counts 1/256 of a character.
-        internal const int PixelsPerCharacter = 7;
+        private const int PixelsPerCharacter = 7;
         private readonly Workbook workbook;
         private readonly ISheet sheet;
         private readonly Dictionary<ICell, Style> styles = new Dictionary<ICell, Style>();
@@ -130,15 +129,6 @@ namespace Aspose.Cells
         /// <summary>An int or double is written as a number, anything else as its text; null empties the cell.</summary>
         public object Value
         {
-            get
-            {
-                switch (cell.CellType)
-                {
-                    case CellType.Numeric: return cell.NumericCellValue;
-                    case CellType.String: return cell.StringCellValue;
-                    default: return null;
-                }
-            }
             set
             {
                 if (value == null) cell.SetBlank();

@@ -103,11 +103,15 @@ namespace Program.Tests
         public void CompareExcelExportColoursEachRowByCompareFlag()
         {
             string output = Path.Combine(dir, "compare.xls");
+            ClashResult withSnapshot = Result(1, "1");
+            withSnapshot.SnapshotPath2 = Snapshot(400, 300);
 
-            new aspseExport().CompareExcelExport(new List<ClashResult> { Result(1, "1"), Result(2, "2"), Result(3, "0") }, output);
+            new aspseExport().CompareExcelExport(new List<ClashResult> { withSnapshot, Result(2, "2"), Result(3, "0") }, output);
 
             IWorkbook book = Open(output);
             ISheet sheet = book.GetSheetAt(0);
+            var picture = (NPOI.HSSF.UserModel.HSSFPicture)((NPOI.HSSF.UserModel.HSSFPatriarch)sheet.DrawingPatriarch).Children.Single();
+            Assert.Equal(10, picture.ClientAnchor.Col1);
             short FontColour(int row, int column) => sheet.GetRow(row).GetCell(column).CellStyle.GetFont(book).Color;
             Assert.Equal(IndexedColors.Red.Index, FontColour(1, 1));
             Assert.Equal(IndexedColors.Red.Index, FontColour(1, 3));

@@ -16,7 +16,7 @@ namespace Aspose.Cells.Drawing
 
         public Picture this[int index] => pictures[index];
 
-        /// <summary>Adds the image in stream (JPEG or PNG) at the top left of the cell; returns its index.</summary>
+        /// <summary>Adds the JPEG image in stream at the top left of the cell; returns its index.</summary>
         public int Add(int upperLeftRow, int upperLeftColumn, Stream stream)
         {
             byte[] data;
@@ -27,8 +27,7 @@ namespace Aspose.Cells.Drawing
                 data = copy.ToArray();
             }
             ISheet sheet = worksheet.Sheet;
-            bool png = data.Length > 1 && data[0] == 0x89 && data[1] == (byte)'P';
-            int pictureIndex = sheet.Workbook.AddPicture(data, png ? PictureType.PNG : PictureType.JPEG);
+            int pictureIndex = sheet.Workbook.AddPicture(data, PictureType.JPEG);
             IClientAnchor anchor = sheet.Workbook.GetCreationHelper().CreateClientAnchor();
             anchor.Row1 = anchor.Row2 = upperLeftRow;
             anchor.Col1 = anchor.Col2 = upperLeftColumn;
@@ -55,10 +54,10 @@ namespace Aspose.Cells.Drawing
             Place();
         }
 
-        public int Left { get { return left; } set { left = value; Place(); } }
-        public int Top { get { return top; } set { top = value; Place(); } }
-        public int Width { get { return width; } set { width = value; Place(); } }
-        public int Height { get { return height; } set { height = value; Place(); } }
+        public int Left { set { left = value; Place(); } }
+        public int Top { set { top = value; Place(); } }
+        public int Width { set { width = value; Place(); } }
+        public int Height { set { height = value; Place(); } }
 
         /// <summary>Offsets within the anchor cell: EMUs in .xlsx, 1/1024 of the column width and 1/256 of the row height in .xls.</summary>
         private void Place()
