@@ -30,12 +30,13 @@ internal static class Program
         };
         Console.WriteLine("summary: " + summary.ClashName + ", " + summary.TotalCount + " results");
 
-        try { new aspseExport().CompareExcelExport(results, Path.Combine(folder, "compare.xls")); }
+        var export = new aspseExport();
+        try { export.CompareExcelExport(results, Path.Combine(folder, "compare.xls")); }
         catch (InvalidOperationException ex) { Console.WriteLine("CompareExcelExport: " + ex.Message); }
 
         var workbook = new Workbook(FileFormatType.Excel2007Xlsx);
         workbook.Worksheets.Clear();
-        new aspseExport().MakeClashResultSheet(workbook, "Clash results", results);
+        export.MakeClashResultSheet(workbook, "Clash results", results);
         string output = Path.Combine(folder, "clash-results.xlsx");
         workbook.Save(output);
         Console.WriteLine("saved " + output);

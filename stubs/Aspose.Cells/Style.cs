@@ -66,21 +66,16 @@ namespace Aspose.Cells
                 : HorizontalAlignment == TextAlignmentType.Left ? NPOI.SS.UserModel.HorizontalAlignment.Left : NPOI.SS.UserModel.HorizontalAlignment.General;
             cellStyle.VerticalAlignment = VerticalAlignment == TextAlignmentType.Center ? NPOI.SS.UserModel.VerticalAlignment.Center
                 : NPOI.SS.UserModel.VerticalAlignment.Bottom;
-            BorderStyle[] styles = new BorderStyle[4];
-            short[] colors = new short[4];
-            for (int i = 0; i < 4; i++)
-            {
-                styles[i] = borders[i] == CellBorderType.Thin ? BorderStyle.Thin : BorderStyle.None;
-                colors[i] = borderColors[i].IsEmpty ? IndexedColors.Black.Index : ColorIndex(borderColors[i]);
-            }
-            cellStyle.BorderTop = styles[(int)BorderType.TopBorder];
-            cellStyle.BorderBottom = styles[(int)BorderType.BottomBorder];
-            cellStyle.BorderLeft = styles[(int)BorderType.LeftBorder];
-            cellStyle.BorderRight = styles[(int)BorderType.RightBorder];
-            cellStyle.TopBorderColor = colors[(int)BorderType.TopBorder];
-            cellStyle.BottomBorderColor = colors[(int)BorderType.BottomBorder];
-            cellStyle.LeftBorderColor = colors[(int)BorderType.LeftBorder];
-            cellStyle.RightBorderColor = colors[(int)BorderType.RightBorder];
+            BorderStyle Line(BorderType edge) => borders[(int)edge] == CellBorderType.Thin ? BorderStyle.Thin : BorderStyle.None;
+            short Colour(BorderType edge) => borderColors[(int)edge].IsEmpty ? IndexedColors.Black.Index : ColorIndex(borderColors[(int)edge]);
+            cellStyle.BorderTop = Line(BorderType.TopBorder);
+            cellStyle.BorderBottom = Line(BorderType.BottomBorder);
+            cellStyle.BorderLeft = Line(BorderType.LeftBorder);
+            cellStyle.BorderRight = Line(BorderType.RightBorder);
+            cellStyle.TopBorderColor = Colour(BorderType.TopBorder);
+            cellStyle.BottomBorderColor = Colour(BorderType.BottomBorder);
+            cellStyle.LeftBorderColor = Colour(BorderType.LeftBorder);
+            cellStyle.RightBorderColor = Colour(BorderType.RightBorder);
             if (Pattern == BackgroundType.Solid)
             {
                 cellStyle.FillPattern = FillPattern.SolidForeground;
