@@ -40,11 +40,18 @@ namespace Program.Tests
             Assert.Equal(icon, Read(@"VIZ_viztestb\DefaultIcon"));
             Assert.Equal("\"" + program + "\" \"%1\"", Read(@"VIZ_viztestb\shell\open\command"));
 
+            Run(program, icon, "viztesta", "t");
+            Assert.Equal("OldApp.a", Read(".viztesta", "VIZback"));
+
             Run(program, icon, "viztesta", "f");
             Assert.Equal("OldApp.a", Read(".viztesta"));
             Assert.Null(Read(".viztesta", "VIZback"));
             Assert.Null(Registry.ClassesRoot.OpenSubKey("VIZ_viztesta"));
             Assert.Equal("VIZ_viztestb", Read(".viztestb"));
+
+            Run(program, icon, "viztestb", "f");
+            Assert.Null(Read(".viztestb"));
+            Assert.Null(Read(".viztestb", "VIZback"));
         }
 
         public void Dispose()

@@ -35,6 +35,10 @@ namespace VIZRegister
                     {
                         // Back up old value and set to new one.
                         String oldVal = (String)key.GetValue(null);
+                        if (oldVal == string.Format("VIZ_{0}", szExt))
+                        {
+                            oldVal = (String)key.GetValue("VIZback"); // already ours: keep the earlier backup
+                        }
                         if (!string.IsNullOrEmpty(oldVal))
                         {
                             key.SetValue("VIZback", oldVal);
@@ -80,6 +84,14 @@ namespace VIZRegister
                         {
                             key.DeleteValue("VIZback");
                             key.SetValue(null, oldVal);
+                        }
+                        else
+                        {
+                            key.DeleteValue("VIZback", false);
+                            if (string.Format("VIZ_{0}", szExt).Equals(key.GetValue(null)))
+                            {
+                                key.DeleteValue("", false);
+                            }
                         }
                         Registry.ClassesRoot.DeleteSubKeyTree(string.Format("VIZ_{0}", szExt));
                     }
