@@ -14,7 +14,7 @@ namespace VIZCore2DMLib
         event _DVIZCore2DMEvents_OnCompareCloseEventHandler _DVIZCore2DMEvents_Event.OnCompareClose { add { this.add_OnCompareClose(value); } remove { this.remove_OnCompareClose(value); } }
 
         /// <summary>Unadvises every sink helper still connected and releases the connection point.</summary>
-        void Finalize() {
+        void ReleaseConnectionPoint() {
             lock(this) {
                 if ((this.m_ConnectionPoint != null)) {
                     foreach (_DVIZCore2DMEvents_SinkHelper helper in this.m_aEventSinkHelpers) {

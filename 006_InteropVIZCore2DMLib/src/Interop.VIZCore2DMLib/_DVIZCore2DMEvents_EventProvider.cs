@@ -383,7 +383,7 @@ namespace VIZCore2DMLib
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnectionPoint();
             System.GC.SuppressFinalize(this);
         }
     }
