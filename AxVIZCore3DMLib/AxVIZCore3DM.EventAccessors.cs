@@ -7,56 +7,56 @@ namespace AxVIZCore3DMLib
     ///</summary>
     public partial class AxVIZCore3DM : System.Windows.Forms.AxHost
     {
-        private _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler w;
-        private System.EventHandler aa;
-        private _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler ab;
-        private _DVIZCore3DMEvents_OnChangedSectionParamEventHandler ac;
-        private System.EventHandler ad;
-        private _DVIZCore3DMEvents_OnExpanedNodeEventHandler ae;
-        private _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler af;
-        private _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler ag;
-        private System.EventHandler ah;
-        private _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler ai;
-        private _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler aj;
-        private System.EventHandler ak;
-        private System.EventHandler al;
-        private _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler am;
-        private _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler an;
-        private _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler ao;
-        private System.EventHandler ap;
-        private _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler aq;
-        private System.EventHandler ar;
-        private _DVIZCore3DMEvents_OnMISCreateEventHandler at;
-        private System.EventHandler au;
-        private System.EventHandler av;
-        private _DVIZCore3DMEvents_OnPickColorEventHandler aw;
-        private _DVIZCore3DMEvents_OnTrackingEventHandler ax;
-        private System.EventHandler ay;
-        private _DVIZCore3DMEvents_OnOptionReviewEventHandler az;
+        private _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler onChangingRenameNodeHandler;
+        private System.EventHandler onChangedSectionPositionHandler;
+        private _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler onChangedReviewArrowPositionHandler;
+        private _DVIZCore3DMEvents_OnChangedSectionParamEventHandler onChangedSectionParamHandler;
+        private System.EventHandler onActiveXFocusedHandler;
+        private _DVIZCore3DMEvents_OnExpanedNodeEventHandler onExpanedNodeHandler;
+        private _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler onChangedAnimationPosHandler;
+        private _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler onChangedLockedHiddenHandler;
+        private System.EventHandler onEnableHandleHandler;
+        private _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler onChangedUndoRedoStateHandler;
+        private _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler onMouseSelectSectionHandler;
+        private System.EventHandler onMoveHandleDragEndHandler;
+        private System.EventHandler onResetTransformHandler;
+        private _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler onAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusHandler;
+        private _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler onGetGeoPick1EdgeDirectionHandler;
+        private _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler onGetGeoPick2Point2DirectionHandler;
+        private System.EventHandler onRequetCreateGroupHandler;
+        private _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler onUndercutBuildProgressHandler;
+        private System.EventHandler onBoxSelectionWithImageCaptureHandler;
+        private _DVIZCore3DMEvents_OnMISCreateEventHandler onMISCreateHandler;
+        private System.EventHandler onMISCUpdateSelectionHandler;
+        private System.EventHandler onRequsetExtOffsetHandler;
+        private _DVIZCore3DMEvents_OnPickColorEventHandler onPickColorHandler;
+        private _DVIZCore3DMEvents_OnTrackingEventHandler onTrackingHandler;
+        private System.EventHandler onUserViewTextHandler;
+        private _DVIZCore3DMEvents_OnOptionReviewEventHandler onOptionReviewHandler;
 
         public event _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler OnChangingRenameNode
         {
             add
             {
-                _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler handler = this.w;
+                _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler handler = this.onChangingRenameNodeHandler;
                 _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler next = ((_DVIZCore3DMEvents_OnChangingRenameNodeEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.w, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangingRenameNodeHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler handler = this.w;
+                _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler handler = this.onChangingRenameNodeHandler;
                 _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangingRenameNodeEventHandler next = ((_DVIZCore3DMEvents_OnChangingRenameNodeEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.w, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangingRenameNodeHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -66,25 +66,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.aa;
+                System.EventHandler handler = this.onChangedSectionPositionHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aa, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedSectionPositionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.aa;
+                System.EventHandler handler = this.onChangedSectionPositionHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aa, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedSectionPositionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -94,25 +94,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler handler = this.ab;
+                _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler handler = this.onChangedReviewArrowPositionHandler;
                 _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler next = ((_DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ab, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedReviewArrowPositionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler handler = this.ab;
+                _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler handler = this.onChangedReviewArrowPositionHandler;
                 _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler next = ((_DVIZCore3DMEvents_OnChangedReviewArrowPositionEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ab, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedReviewArrowPositionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -122,25 +122,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnChangedSectionParamEventHandler handler = this.ac;
+                _DVIZCore3DMEvents_OnChangedSectionParamEventHandler handler = this.onChangedSectionParamHandler;
                 _DVIZCore3DMEvents_OnChangedSectionParamEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedSectionParamEventHandler next = ((_DVIZCore3DMEvents_OnChangedSectionParamEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ac, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedSectionParamHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnChangedSectionParamEventHandler handler = this.ac;
+                _DVIZCore3DMEvents_OnChangedSectionParamEventHandler handler = this.onChangedSectionParamHandler;
                 _DVIZCore3DMEvents_OnChangedSectionParamEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedSectionParamEventHandler next = ((_DVIZCore3DMEvents_OnChangedSectionParamEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ac, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedSectionParamHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -150,25 +150,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.ad;
+                System.EventHandler handler = this.onActiveXFocusedHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ad, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onActiveXFocusedHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.ad;
+                System.EventHandler handler = this.onActiveXFocusedHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ad, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onActiveXFocusedHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -178,25 +178,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnExpanedNodeEventHandler handler = this.ae;
+                _DVIZCore3DMEvents_OnExpanedNodeEventHandler handler = this.onExpanedNodeHandler;
                 _DVIZCore3DMEvents_OnExpanedNodeEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnExpanedNodeEventHandler next = ((_DVIZCore3DMEvents_OnExpanedNodeEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ae, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onExpanedNodeHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnExpanedNodeEventHandler handler = this.ae;
+                _DVIZCore3DMEvents_OnExpanedNodeEventHandler handler = this.onExpanedNodeHandler;
                 _DVIZCore3DMEvents_OnExpanedNodeEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnExpanedNodeEventHandler next = ((_DVIZCore3DMEvents_OnExpanedNodeEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ae, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onExpanedNodeHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -206,25 +206,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler handler = this.af;
+                _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler handler = this.onChangedAnimationPosHandler;
                 _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler next = ((_DVIZCore3DMEvents_OnChangedAnimationPosEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.af, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedAnimationPosHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler handler = this.af;
+                _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler handler = this.onChangedAnimationPosHandler;
                 _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedAnimationPosEventHandler next = ((_DVIZCore3DMEvents_OnChangedAnimationPosEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.af, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedAnimationPosHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -234,25 +234,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler handler = this.ag;
+                _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler handler = this.onChangedLockedHiddenHandler;
                 _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler next = ((_DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ag, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedLockedHiddenHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler handler = this.ag;
+                _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler handler = this.onChangedLockedHiddenHandler;
                 _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler next = ((_DVIZCore3DMEvents_OnChangedLockedHiddenEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ag, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedLockedHiddenHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -262,25 +262,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.ah;
+                System.EventHandler handler = this.onEnableHandleHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ah, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEnableHandleHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.ah;
+                System.EventHandler handler = this.onEnableHandleHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ah, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onEnableHandleHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -290,25 +290,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler handler = this.ai;
+                _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler handler = this.onChangedUndoRedoStateHandler;
                 _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler next = ((_DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ai, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedUndoRedoStateHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler handler = this.ai;
+                _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler handler = this.onChangedUndoRedoStateHandler;
                 _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler next = ((_DVIZCore3DMEvents_OnChangedUndoRedoStateEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ai, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onChangedUndoRedoStateHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -318,25 +318,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler handler = this.aj;
+                _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler handler = this.onMouseSelectSectionHandler;
                 _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler next = ((_DVIZCore3DMEvents_OnMouseSelectSectionEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aj, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onMouseSelectSectionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler handler = this.aj;
+                _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler handler = this.onMouseSelectSectionHandler;
                 _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnMouseSelectSectionEventHandler next = ((_DVIZCore3DMEvents_OnMouseSelectSectionEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aj, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onMouseSelectSectionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -346,25 +346,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.ak;
+                System.EventHandler handler = this.onMoveHandleDragEndHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ak, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onMoveHandleDragEndHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.ak;
+                System.EventHandler handler = this.onMoveHandleDragEndHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ak, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onMoveHandleDragEndHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -374,25 +374,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.al;
+                System.EventHandler handler = this.onResetTransformHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.al, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onResetTransformHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.al;
+                System.EventHandler handler = this.onResetTransformHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.al, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onResetTransformHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -402,25 +402,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler handler = this.am;
+                _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler handler = this.onAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusHandler;
                 _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler next = ((_DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.am, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler handler = this.am;
+                _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler handler = this.onAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusHandler;
                 _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler next = ((_DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.am, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -430,25 +430,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler handler = this.an;
+                _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler handler = this.onGetGeoPick1EdgeDirectionHandler;
                 _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler next = ((_DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.an, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onGetGeoPick1EdgeDirectionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler handler = this.an;
+                _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler handler = this.onGetGeoPick1EdgeDirectionHandler;
                 _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler next = ((_DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.an, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onGetGeoPick1EdgeDirectionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -458,25 +458,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler handler = this.ao;
+                _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler handler = this.onGetGeoPick2Point2DirectionHandler;
                 _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler next = ((_DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ao, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onGetGeoPick2Point2DirectionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler handler = this.ao;
+                _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler handler = this.onGetGeoPick2Point2DirectionHandler;
                 _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler next = ((_DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ao, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onGetGeoPick2Point2DirectionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -486,25 +486,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.ap;
+                System.EventHandler handler = this.onRequetCreateGroupHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ap, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onRequetCreateGroupHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.ap;
+                System.EventHandler handler = this.onRequetCreateGroupHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ap, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onRequetCreateGroupHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -514,25 +514,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler handler = this.aq;
+                _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler handler = this.onUndercutBuildProgressHandler;
                 _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler next = ((_DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aq, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onUndercutBuildProgressHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler handler = this.aq;
+                _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler handler = this.onUndercutBuildProgressHandler;
                 _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler next = ((_DVIZCore3DMEvents_OnUndercutBuildProgressEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aq, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onUndercutBuildProgressHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -542,25 +542,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.ar;
+                System.EventHandler handler = this.onBoxSelectionWithImageCaptureHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ar, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onBoxSelectionWithImageCaptureHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.ar;
+                System.EventHandler handler = this.onBoxSelectionWithImageCaptureHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ar, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onBoxSelectionWithImageCaptureHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -570,25 +570,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnMISCreateEventHandler handler = this.at;
+                _DVIZCore3DMEvents_OnMISCreateEventHandler handler = this.onMISCreateHandler;
                 _DVIZCore3DMEvents_OnMISCreateEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnMISCreateEventHandler next = ((_DVIZCore3DMEvents_OnMISCreateEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.at, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onMISCreateHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnMISCreateEventHandler handler = this.at;
+                _DVIZCore3DMEvents_OnMISCreateEventHandler handler = this.onMISCreateHandler;
                 _DVIZCore3DMEvents_OnMISCreateEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnMISCreateEventHandler next = ((_DVIZCore3DMEvents_OnMISCreateEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.at, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onMISCreateHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -598,25 +598,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.au;
+                System.EventHandler handler = this.onMISCUpdateSelectionHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.au, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onMISCUpdateSelectionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.au;
+                System.EventHandler handler = this.onMISCUpdateSelectionHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.au, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onMISCUpdateSelectionHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -626,25 +626,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.av;
+                System.EventHandler handler = this.onRequsetExtOffsetHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.av, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onRequsetExtOffsetHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.av;
+                System.EventHandler handler = this.onRequsetExtOffsetHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.av, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onRequsetExtOffsetHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -654,25 +654,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnPickColorEventHandler handler = this.aw;
+                _DVIZCore3DMEvents_OnPickColorEventHandler handler = this.onPickColorHandler;
                 _DVIZCore3DMEvents_OnPickColorEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnPickColorEventHandler next = ((_DVIZCore3DMEvents_OnPickColorEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aw, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPickColorHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnPickColorEventHandler handler = this.aw;
+                _DVIZCore3DMEvents_OnPickColorEventHandler handler = this.onPickColorHandler;
                 _DVIZCore3DMEvents_OnPickColorEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnPickColorEventHandler next = ((_DVIZCore3DMEvents_OnPickColorEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aw, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPickColorHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -682,25 +682,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnTrackingEventHandler handler = this.ax;
+                _DVIZCore3DMEvents_OnTrackingEventHandler handler = this.onTrackingHandler;
                 _DVIZCore3DMEvents_OnTrackingEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnTrackingEventHandler next = ((_DVIZCore3DMEvents_OnTrackingEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ax, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onTrackingHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnTrackingEventHandler handler = this.ax;
+                _DVIZCore3DMEvents_OnTrackingEventHandler handler = this.onTrackingHandler;
                 _DVIZCore3DMEvents_OnTrackingEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnTrackingEventHandler next = ((_DVIZCore3DMEvents_OnTrackingEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ax, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onTrackingHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -710,25 +710,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                System.EventHandler handler = this.ay;
+                System.EventHandler handler = this.onUserViewTextHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ay, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onUserViewTextHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                System.EventHandler handler = this.ay;
+                System.EventHandler handler = this.onUserViewTextHandler;
                 System.EventHandler prev;
                 do
                 {
                     prev = handler;
                     System.EventHandler next = ((System.EventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ay, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onUserViewTextHandler, next, prev);
                 }
                 while ((handler != prev));
             }
@@ -738,25 +738,25 @@ namespace AxVIZCore3DMLib
         {
             add
             {
-                _DVIZCore3DMEvents_OnOptionReviewEventHandler handler = this.az;
+                _DVIZCore3DMEvents_OnOptionReviewEventHandler handler = this.onOptionReviewHandler;
                 _DVIZCore3DMEvents_OnOptionReviewEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnOptionReviewEventHandler next = ((_DVIZCore3DMEvents_OnOptionReviewEventHandler)(System.Delegate.Combine(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.az, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onOptionReviewHandler, next, prev);
                 }
                 while ((handler != prev));
             }
             remove
             {
-                _DVIZCore3DMEvents_OnOptionReviewEventHandler handler = this.az;
+                _DVIZCore3DMEvents_OnOptionReviewEventHandler handler = this.onOptionReviewHandler;
                 _DVIZCore3DMEvents_OnOptionReviewEventHandler prev;
                 do
                 {
                     prev = handler;
                     _DVIZCore3DMEvents_OnOptionReviewEventHandler next = ((_DVIZCore3DMEvents_OnOptionReviewEventHandler)(System.Delegate.Remove(prev, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.az, next, prev);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onOptionReviewHandler, next, prev);
                 }
                 while ((handler != prev));
             }

@@ -524,209 +524,209 @@ namespace AxVIZCore3DMLib
 
         internal void RaiseOnOnChangingRenameNode(object sender, _DVIZCore3DMEvents_OnChangingRenameNodeEvent e)
         {
-            if (this.w != null)
+            if (this.onChangingRenameNodeHandler != null)
             {
-                this.w(sender, e);
+                this.onChangingRenameNodeHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedSectionPosition(object sender, EventArgs e)
         {
-            if (this.aa != null)
+            if (this.onChangedSectionPositionHandler != null)
             {
-                this.aa(sender, e);
+                this.onChangedSectionPositionHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedReviewArrowPosition(object sender, _DVIZCore3DMEvents_OnChangedReviewArrowPositionEvent e)
         {
-            if (this.ab != null)
+            if (this.onChangedReviewArrowPositionHandler != null)
             {
-                this.ab(sender, e);
+                this.onChangedReviewArrowPositionHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedSectionParam(object sender, _DVIZCore3DMEvents_OnChangedSectionParamEvent e)
         {
-            if (this.ac != null)
+            if (this.onChangedSectionParamHandler != null)
             {
-                this.ac(sender, e);
+                this.onChangedSectionParamHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnActiveXFocused(object sender, EventArgs e)
         {
-            if (this.ad != null)
+            if (this.onActiveXFocusedHandler != null)
             {
-                this.ad(sender, e);
+                this.onActiveXFocusedHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnExpanedNode(object sender, _DVIZCore3DMEvents_OnExpanedNodeEvent e)
         {
-            if (this.ae != null)
+            if (this.onExpanedNodeHandler != null)
             {
-                this.ae(sender, e);
+                this.onExpanedNodeHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedAnimationPos(object sender, _DVIZCore3DMEvents_OnChangedAnimationPosEvent e)
         {
-            if (this.af != null)
+            if (this.onChangedAnimationPosHandler != null)
             {
-                this.af(sender, e);
+                this.onChangedAnimationPosHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedLockedHidden(object sender, _DVIZCore3DMEvents_OnChangedLockedHiddenEvent e)
         {
-            if (this.ag != null)
+            if (this.onChangedLockedHiddenHandler != null)
             {
-                this.ag(sender, e);
+                this.onChangedLockedHiddenHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnEnableHandle(object sender, EventArgs e)
         {
-            if (this.ah != null)
+            if (this.onEnableHandleHandler != null)
             {
-                this.ah(sender, e);
+                this.onEnableHandleHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnChangedUndoRedoState(object sender, _DVIZCore3DMEvents_OnChangedUndoRedoStateEvent e)
         {
-            if (this.ai != null)
+            if (this.onChangedUndoRedoStateHandler != null)
             {
-                this.ai(sender, e);
+                this.onChangedUndoRedoStateHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnMouseSelectSection(object sender, _DVIZCore3DMEvents_OnMouseSelectSectionEvent e)
         {
-            if (this.aj != null)
+            if (this.onMouseSelectSectionHandler != null)
             {
-                this.aj(sender, e);
+                this.onMouseSelectSectionHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnMoveHandleDragEnd(object sender, EventArgs e)
         {
-            if (this.ak != null)
+            if (this.onMoveHandleDragEndHandler != null)
             {
-                this.ak(sender, e);
+                this.onMoveHandleDragEndHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnResetTransform(object sender, EventArgs e)
         {
-            if (this.al != null)
+            if (this.onResetTransformHandler != null)
             {
-                this.al(sender, e);
+                this.onResetTransformHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadius(object sender, _DVIZCore3DMEvents_OnAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusEvent e)
         {
-            if (this.am != null)
+            if (this.onAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusHandler != null)
             {
-                this.am(sender, e);
+                this.onAddGeoPickSurfacePosVertexPosEdgeLengthCircleRadiusHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnGetGeoPick1EdgeDirection(object sender, _DVIZCore3DMEvents_OnGetGeoPick1EdgeDirectionEvent e)
         {
-            if (this.an != null)
+            if (this.onGetGeoPick1EdgeDirectionHandler != null)
             {
-                this.an(sender, e);
+                this.onGetGeoPick1EdgeDirectionHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnGetGeoPick2Point2Direction(object sender, _DVIZCore3DMEvents_OnGetGeoPick2Point2DirectionEvent e)
         {
-            if (this.ao != null)
+            if (this.onGetGeoPick2Point2DirectionHandler != null)
             {
-                this.ao(sender, e);
+                this.onGetGeoPick2Point2DirectionHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnRequetCreateGroup(object sender, EventArgs e)
         {
-            if (this.ap != null)
+            if (this.onRequetCreateGroupHandler != null)
             {
-                this.ap(sender, e);
+                this.onRequetCreateGroupHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnUndercutBuildProgress(object sender, _DVIZCore3DMEvents_OnUndercutBuildProgressEvent e)
         {
-            if (this.aq != null)
+            if (this.onUndercutBuildProgressHandler != null)
             {
-                this.aq(sender, e);
+                this.onUndercutBuildProgressHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnBoxSelectionWithImageCapture(object sender, EventArgs e)
         {
-            if (this.ar != null)
+            if (this.onBoxSelectionWithImageCaptureHandler != null)
             {
-                this.ar(sender, e);
+                this.onBoxSelectionWithImageCaptureHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnMISCreate(object sender, _DVIZCore3DMEvents_OnMISCreateEvent e)
         {
-            if (this.at != null)
+            if (this.onMISCreateHandler != null)
             {
-                this.at(sender, e);
+                this.onMISCreateHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnMISCUpdateSelection(object sender, EventArgs e)
         {
-            if (this.au != null)
+            if (this.onMISCUpdateSelectionHandler != null)
             {
-                this.au(sender, e);
+                this.onMISCUpdateSelectionHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnRequsetExtOffset(object sender, EventArgs e)
         {
-            if (this.av != null)
+            if (this.onRequsetExtOffsetHandler != null)
             {
-                this.av(sender, e);
+                this.onRequsetExtOffsetHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnPickColor(object sender, _DVIZCore3DMEvents_OnPickColorEvent e)
         {
-            if (this.aw != null)
+            if (this.onPickColorHandler != null)
             {
-                this.aw(sender, e);
+                this.onPickColorHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnTracking(object sender, _DVIZCore3DMEvents_OnTrackingEvent e)
         {
-            if (this.ax != null)
+            if (this.onTrackingHandler != null)
             {
-                this.ax(sender, e);
+                this.onTrackingHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnUserViewText(object sender, EventArgs e)
         {
-            if (this.ay != null)
+            if (this.onUserViewTextHandler != null)
             {
-                this.ay(sender, e);
+                this.onUserViewTextHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnOptionReview(object sender, _DVIZCore3DMEvents_OnOptionReviewEvent e)
         {
-            if (this.az != null)
+            if (this.onOptionReviewHandler != null)
             {
-                this.az(sender, e);
+                this.onOptionReviewHandler(sender, e);
             }
         }
 
