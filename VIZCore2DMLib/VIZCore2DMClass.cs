@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace VIZCore2DMLib
 {
-	[ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("7F7B16A8-F8AE-4E69-889C-275A2055C912")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("7F7B16A8-F8AE-4E69-889C-275A2055C912")]
 	[ComSourceInterfaces("VIZCore2DMLib._DVIZCore2DMEvents\0\0")]
 	public class VIZCore2DMClass : _DVIZCore2DM, VIZCore2DM, _DVIZCore2DMEvents_Event
 	{

@@ -3,9 +3,9 @@
 namespace VIZCore2DMLib
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("9103AD0D-C9CC-4643-BA27-A3D23CAB7260")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DVIZCore2DMEvents
     {
         
@@ -68,7 +68,7 @@ namespace VIZCore2DMLib
     public delegate void _DVIZCore2DMEvents_OnCompareCloseEventHandler();
 
     [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DVIZCore2DMEvents), typeof(_DVIZCore2DMEvents_EventProvider))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _DVIZCore2DMEvents_Event
     {

@@ -24,26 +24,9 @@ namespace VIZCore2DMLib
         /// <remarks>初期化</remarks>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalConnectionPoint = null;
-			Guid temp0 = new System.Guid(new byte[] {
-				        13,
-				        173,
-				        3,
-				        145,
-				        204,
-				        201,
-				        67,
-				        70,
-				        186,
-				        39,
-				        163,
-				        210,
-				        60,
-				        171,
-				        114,
-				        96});
-			Guid iidLocal = temp0;
+            Guid iidLocal = typeof(_DVIZCore2DMEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iidLocal, out pLocalConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalConnectionPoint));
+            this.m_ConnectionPoint = pLocalConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -6,10 +6,10 @@ using System;
     /// <summary>
     /// Dispatch event interface for _DVIZCore3DM Control
     /// </summary>
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("87E85F1A-0206-4DC4-A903-6CB6F2270666")]
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DVIZCore3DMEvents
     {
         [DispId(1)]
