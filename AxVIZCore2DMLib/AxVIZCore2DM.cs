@@ -308,8 +308,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureLineWidth2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			int ret = this.ocx.GetMeasureLineWidth2();
-			return ret;
+			return this.ocx.GetMeasureLineWidth2();
 		}
 
 		public virtual void SetMarkupLineWidth(int nWidth, bool bApplyAllMarkup)
@@ -327,8 +326,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMarkupLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			int ret = this.ocx.GetMarkupLineWidth();
-			return ret;
+			return this.ocx.GetMarkupLineWidth();
 		}
 
 		public virtual ushort SetLicenseFile(string file)
@@ -337,8 +335,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLicenseFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.SetLicenseFile(file);
-			return ret;
+			return this.ocx.SetLicenseFile(file);
 		}
 
 		public virtual ushort SetLicenseServer(string ip, ushort port)
@@ -347,8 +344,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLicenseServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.SetLicenseServer(ip, port);
-			return ret;
+			return this.ocx.SetLicenseServer(ip, port);
 		}
 
 		public virtual System.Drawing.Image RenderToDC(short xSize, short ySize, short logX, short logY, short iPrintAreaType, System.Boolean bPrintPreviewMode, System.Boolean bPrintMonocrom, float fScaleX, float fScaleY, short index, float fMinX, float fMaxX, float fMinY, float fMaxY)
@@ -357,9 +353,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RenderToDC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			stdole.StdPicture pRetVal = this.ocx.RenderToDC(xSize, ySize, logX, logY, iPrintAreaType, bPrintPreviewMode, bPrintMonocrom, fScaleX, fScaleY, index, fMinX, fMaxX, fMinY, fMaxY);
-			System.Drawing.Image ret = GetPictureFromIPicture(pRetVal) as System.Drawing.Image;
-			return ret;
+			return GetPictureFromIPicture(this.ocx.RenderToDC(xSize, ySize, logX, logY, iPrintAreaType, bPrintPreviewMode, bPrintMonocrom, fScaleX, fScaleY, index, fMinX, fMaxX, fMinY, fMaxY));
 		}
 
 		public virtual string GetImageSize()
@@ -368,8 +362,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetImageSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			string ret = this.ocx.GetImageSize();
-			return ret;
+			return this.ocx.GetImageSize();
 		}
 
 		public virtual void GetDragPoint()
@@ -387,8 +380,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetZoomRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			float ret = (float) this.ocx.GetZoomRatio();
-			return ret;
+			return this.ocx.GetZoomRatio();
 		}
 
 		public virtual string GetScreenSize()
@@ -397,8 +389,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetScreenSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			string ret = this.ocx.GetScreenSize();
-			return ret;
+			return this.ocx.GetScreenSize();
 		}
 
 		public virtual void SetCompareFile(string filename)
@@ -479,8 +470,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompareNewColorIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.GetCompareNewColorIndex();
-			return ret;
+			return this.ocx.GetCompareNewColorIndex();
 		}
 
 		public virtual ushort GetCompareDeletedColorIndex()
@@ -489,8 +479,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompareDeletedColorIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.GetCompareDeletedColorIndex();
-			return ret;
+			return this.ocx.GetCompareDeletedColorIndex();
 		}
 
 		public virtual ushort GetCompareUnChangedColorIndex()
@@ -499,8 +488,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompareUnChangedColorIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.GetCompareUnChangedColorIndex();
-			return ret;
+			return this.ocx.GetCompareUnChangedColorIndex();
 		}
 
 		public virtual ushort GetCompareTextChangedColorIndex()
@@ -509,8 +497,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompareTextChangedColorIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.GetCompareTextChangedColorIndex();
-			return ret;
+			return this.ocx.GetCompareTextChangedColorIndex();
 		}
 
 		public virtual ushort GetCompareColorChangedColorIndex()
@@ -519,8 +506,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompareColorChangedColorIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.GetCompareColorChangedColorIndex();
-			return ret;
+			return this.ocx.GetCompareColorChangedColorIndex();
 		}
 
 		public virtual ushort GetCompareTextColorChangedColorIndex()
@@ -529,8 +515,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompareTextColorChangedColorIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.GetCompareTextColorChangedColorIndex();
-			return ret;
+			return this.ocx.GetCompareTextColorChangedColorIndex();
 		}
 
 		public virtual ushort Is3DDWG(string file)
@@ -539,8 +524,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Is3DDWG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.Is3DDWG(file);
-			return ret;
+			return this.ocx.Is3DDWG(file);
 		}
 
 		public virtual void Set3DModelImageDraw(System.Boolean bReading)
@@ -558,8 +542,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMissingFontFileList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			string ret = this.ocx.GetMissingFontFileList();
-			return ret;
+			return this.ocx.GetMissingFontFileList();
 		}
 
 		public virtual void SetMissingFontFileList(string szFontFileList)
@@ -595,8 +578,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEntityColorInv", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			ushort ret = this.ocx.GetEntityColorInv();
-			return ret;
+			return this.ocx.GetEntityColorInv();
 		}
 
 		public virtual void AboutBox()
@@ -632,8 +614,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLayers", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			string ret = this.ocx.GetLayers();
-			return ret;
+			return this.ocx.GetLayers();
 		}
 
 		public virtual void ShowLayer(short nIndex, System.Boolean bShow)
@@ -678,8 +659,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviews", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			string ret = this.ocx.GetReviews();
-			return ret;
+			return this.ocx.GetReviews();
 		}
 
 		public virtual void ShowAllReview(System.Boolean bShow, System.Boolean bNeedCallback)
@@ -805,8 +785,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSnapshots", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			string ret = this.ocx.GetSnapshots();
-			return ret;
+			return this.ocx.GetSnapshots();
 		}
 
 		public virtual short GetStateOfDragTextToClipboard()
@@ -815,8 +794,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStateOfDragTextToClipboard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			short ret = this.ocx.GetStateOfDragTextToClipboard();
-			return ret;
+			return this.ocx.GetStateOfDragTextToClipboard();
 		}
 
 		public virtual void SetDragTextToFile(string filename)
@@ -852,8 +830,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureRepeatMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			System.Boolean ret = this.ocx.GetMeasureRepeatMode();
-			return ret;
+			return this.ocx.GetMeasureRepeatMode();
 		}
 
 		public virtual void SaveReview(string filename)
@@ -880,8 +857,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsMeasureChanged", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			System.Boolean ret = this.ocx.IsMeasureChanged();
-			return ret;
+			return this.ocx.IsMeasureChanged();
 		}
 
 		public virtual void SetMeasureLineWidth(int nWidth)
@@ -899,8 +875,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			int ret = this.ocx.GetMeasureLineWidth();
-			return ret;
+			return this.ocx.GetMeasureLineWidth();
 		}
 
 		public virtual void Compare(string strCompareFile)
@@ -963,8 +938,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RegisterRuntimeKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			System.Boolean ret = this.ocx.RegisterRuntimeKey(product, runtimekey);
-			return ret;
+			return this.ocx.RegisterRuntimeKey(product, runtimekey);
 		}
 
 		public virtual void UpdateReviewTitle(short idx, string title)
@@ -1000,8 +974,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDecimalPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			int ret = this.ocx.GetDecimalPoint();
-			return ret;
+			return this.ocx.GetDecimalPoint();
 		}
 
 		public virtual void SetMeasureScale(double scale, bool bNeedCallback)
@@ -1019,8 +992,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			double ret = (double) this.ocx.GetMeasureScale();
-			return ret;
+			return this.ocx.GetMeasureScale();
 		}
 
 		public virtual void SetDWGText2Vector(System.Boolean bText2Vector)
@@ -1038,8 +1010,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDWGText2Vector", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			System.Boolean ret = this.ocx.GetDWGText2Vector();
-			return ret;
+			return this.ocx.GetDWGText2Vector();
 		}
 
 		public virtual void SetDragArea2Clipboard()
@@ -1084,8 +1055,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextHeightMulFactor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			double ret = (double) this.ocx.GetTextHeightMulFactor();
-			return ret;
+			return this.ocx.GetTextHeightMulFactor();
 		}
 
 		public virtual void SetTextHeightMulFactor(double f)
@@ -1211,8 +1181,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureItemScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			double ret = (double) this.ocx.GetMeasureItemScale(idx);
-			return ret;
+			return this.ocx.GetMeasureItemScale(idx);
 		}
 
 		public virtual void SetMeasureItemLineWidth(short idx, int nWidth)
@@ -1230,8 +1199,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureItemLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			int ret = this.ocx.GetMeasureItemLineWidth(idx);
-			return ret;
+			return this.ocx.GetMeasureItemLineWidth(idx);
 		}
 
 		public virtual void BoxZoom()
@@ -1258,8 +1226,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureItemDecimalPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			int ret = this.ocx.GetMeasureItemDecimalPoint(idx);
-			return ret;
+			return this.ocx.GetMeasureItemDecimalPoint(idx);
 		}
 
 		public virtual void SetMeasureDrawLineWidth(int nWidth)
@@ -1286,8 +1253,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureDrawLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			int ret = this.ocx.GetMeasureDrawLineWidth();
-			return ret;
+			return this.ocx.GetMeasureDrawLineWidth();
 		}
 
 		public virtual int GetMeasureDrawLineItemWidth(short idx)
@@ -1296,8 +1262,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureDrawLineItemWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			int ret = this.ocx.GetMeasureDrawLineItemWidth(idx);
-			return ret;
+			return this.ocx.GetMeasureDrawLineItemWidth(idx);
 		}
 
 		public virtual void SetFixedDrawScale(System.Boolean bFixedDrawScale, System.Boolean bApplyAllMeasure)
@@ -1333,8 +1298,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureUnit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			short ret = this.ocx.GetMeasureUnit();
-			return ret;
+			return this.ocx.GetMeasureUnit();
 		}
 
 		public virtual short GetMeasureItemUnit(short idx)
@@ -1343,8 +1307,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureItemUnit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			short ret = this.ocx.GetMeasureItemUnit(idx);
-			return ret;
+			return this.ocx.GetMeasureItemUnit(idx);
 		}
 
 		public virtual void MoveToMeasurePos(short idx)
@@ -1362,8 +1325,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsVisualNodeOnlyText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			System.Boolean ret = this.ocx.IsVisualNodeOnlyText(idx);
-			return ret;
+			return this.ocx.IsVisualNodeOnlyText(idx);
 		}
 
 		public virtual void SetPrintPenWidth(object penwidths)
@@ -1381,8 +1343,7 @@ namespace AxVIZCore2DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintPenWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
-			string ret = this.ocx.GetPrintPenWidth();
-			return ret;
+			return this.ocx.GetPrintPenWidth();
 		}
 
 		protected override void CreateSink()

@@ -82,56 +82,49 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedRefAxisID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = ocx.GetSelectedRefAxisID();
-            return retval;
+            return ocx.GetSelectedRefAxisID();
         }
 
         public virtual short CreateRefAxis(float vXAxisX, float vXAxisY, float vXAxisZ, float vYAxisX, float vYAxisY, float vYAxisZ, float vPosX, float vPosY, float vPosZ, string szTitle) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateRefAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = ocx.CreateRefAxis(vXAxisX, vXAxisY, vXAxisZ, vYAxisX, vYAxisY, vYAxisZ, vPosX, vPosY, vPosZ, szTitle);
-            return retval;
+            return ocx.CreateRefAxis(vXAxisX, vXAxisY, vXAxisZ, vYAxisX, vYAxisY, vYAxisZ, vPosX, vPosY, vPosZ, szTitle);
         }
 
         public virtual ushort GetEnableAnimation() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnableAnimation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.GetEnableAnimation();
-            return retval;
+            return ocx.GetEnableAnimation();
         }
 
         public virtual ushort GetEnableAutoFit() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnableAutoFit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.GetEnableAutoFit();
-            return retval;
+            return ocx.GetEnableAutoFit();
         }
 
         public virtual ushort GetEnableInertiaRotateMode() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnableInertiaRotateMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.GetEnableInertiaRotateMode();
-            return retval;
+            return ocx.GetEnableInertiaRotateMode();
         }
 
         public virtual uint GetMarkupBackColor() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMarkupBackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retval = ocx.GetMarkupBackColor();
-            return retval;
+            return ocx.GetMarkupBackColor();
         }
 
         public virtual uint GetMarkupFontColor() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMarkupFontColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retval = ocx.GetMarkupFontColor();
-            return retval;
+            return ocx.GetMarkupFontColor();
         }
 
         public virtual void SetCurrentAniKeyAnimationByID(ushort id) {
@@ -152,8 +145,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationUseCameraKeyMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.GetAniKeyAnimationUseCameraKeyMode();
-            return retval;
+            return ocx.GetAniKeyAnimationUseCameraKeyMode();
         }
 
         public virtual void SetAniKeyAnimationUseModelKeyMode(ushort nUseModelKey) {
@@ -167,8 +159,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationUseModelKeyMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.GetAniKeyAnimationUseModelKeyMode();
-            return retval;
+            return ocx.GetAniKeyAnimationUseModelKeyMode();
         }
 
         public virtual void SetAniKeyAnimationRepeatMode(ushort nRepeat) {
@@ -182,8 +173,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationRepeatMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.GetAniKeyAnimationRepeatMode();
-            return retval;
+            return ocx.GetAniKeyAnimationRepeatMode();
         }
 
         public virtual void MoveGroupNode(ushort id, ushort index) {
@@ -204,16 +194,14 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyDataByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = ocx.GetAniKeyDataByIndex(nIndex);
-            return retval;
+            return ocx.GetAniKeyDataByIndex(nIndex);
         }
 
         public virtual uint GetSelectedObjectCount(ushort nOnlyParent) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedObjectCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retval = ocx.GetSelectedObjectCount(nOnlyParent);
-            return retval;
+            return ocx.GetSelectedObjectCount(nOnlyParent);
         }
 
         public virtual void SetGroupNodeSort(ushort typeAsc, ushort nameAsc) {
@@ -283,8 +271,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSceneMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.GetSceneMode();
-            return retval;
+            return ocx.GetSceneMode();
         }
 
         public virtual void WaitGarbageCollector() {
@@ -319,16 +306,14 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLockedHiddenList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = ocx.GetLockedHiddenList();
-            return retval;
+            return ocx.GetLockedHiddenList();
         }
 
         public virtual string GetNodePath(uint nNodeIndex) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNodePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = ocx.GetNodePath(nNodeIndex);
-            return retval;
+            return ocx.GetNodePath(nNodeIndex);
         }
 
         public virtual void SetZoomRatio(float fRatio) {
@@ -342,16 +327,14 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetZoomRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retval = ((float)(ocx.GetZoomRatio()));
-            return retval;
+            return ocx.GetZoomRatio();
         }
 
         public virtual ushort IsUseResultViewClipPlane() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsUseResultViewClipPlane", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.IsUseResultViewClipPlane();
-            return retval;
+            return ocx.IsUseResultViewClipPlane();
         }
 
         public virtual void UseResultViewClipPlane(ushort nUse) {
@@ -400,8 +383,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportClashTests", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = ocx.ExportClashTests(strPath, nCount, strTestIdxArr);
-            return retval;
+            return ocx.ExportClashTests(strPath, nCount, strTestIdxArr);
         }
 
         public virtual void SetClashTestSaveCamera(ushort nEnable) {
@@ -422,8 +404,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportClashTests", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retval = ocx.ImportClashTests(strPath, strImagePath);
-            return retval;
+            return ocx.ImportClashTests(strPath, strImagePath);
         }
 
         public virtual void AddReviewData(string file) {
@@ -437,40 +418,35 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetImportClashTestImagePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = ocx.GetImportClashTestImagePath(nTaskId, nResultId, nImageIndex, nImageType, nTranslationId);
-            return retval;
+            return ocx.GetImportClashTestImagePath(nTaskId, nResultId, nImageIndex, nImageType, nTranslationId);
         }
 
         public virtual ushort GetClashTestImportCount() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestImportCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.GetClashTestImportCount();
-            return retval;
+            return ocx.GetClashTestImportCount();
         }
 
         public virtual string GetAnimationMarkerDataString() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnimationMarkerDataString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = ocx.GetAnimationMarkerDataString();
-            return retval;
+            return ocx.GetAnimationMarkerDataString();
         }
 
         public virtual string GetAnimationModelDataString() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnimationModelDataString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = ocx.GetAnimationModelDataString();
-            return retval;
+            return ocx.GetAnimationModelDataString();
         }
 
         public virtual string GetAnimationCameraDataString() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnimationCameraDataString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = ocx.GetAnimationCameraDataString();
-            return retval;
+            return ocx.GetAnimationCameraDataString();
         }
 
         public virtual void RestoreObjectsColor(string nodeIndex) {
@@ -533,8 +509,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestTranslationData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = ocx.GetClashTestTranslationData(nTaskId);
-            return retval;
+            return ocx.GetClashTestTranslationData(nTaskId);
         }
 
         public virtual void SetClashTestTargetTranslationIndex(ushort nTaskId, ushort nTranslationId) {
@@ -548,16 +523,14 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAnimation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retval = ocx.SaveAnimation(strFilePath, nWidth, nHeight);
-            return retval;
+            return ocx.SaveAnimation(strFilePath, nWidth, nHeight);
         }
 
         public virtual uint BackupAllNodesTransform() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BackupAllNodesTransform", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retval = ocx.BackupAllNodesTransform();
-            return retval;
+            return ocx.BackupAllNodesTransform();
         }
 
         public virtual void RestoreAllNodesTransform(uint nBackupID) {

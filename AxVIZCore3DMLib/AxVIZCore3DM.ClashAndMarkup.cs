@@ -33,36 +33,28 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportClashTestTask", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.ImportClashTestTask(file, nType);
-            return returnValue;
+            return this.ocx.ImportClashTestTask(file, nType);
         }
         
         public virtual string GetSelectedObjects(ushort nIncludeChildren) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedObjects", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetSelectedObjects(nIncludeChildren);
-            return returnValue;
+            return this.ocx.GetSelectedObjects(nIncludeChildren);
         }
         
         public virtual ushort ImportFiles(string files, ushort nCount, ushort nAutoLoadModel, ushort nUseShapeCache) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFiles", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.ImportFiles(files, nCount, nAutoLoadModel, nUseShapeCache);
-            return returnValue;
+            return this.ocx.ImportFiles(files, nCount, nAutoLoadModel, nUseShapeCache);
         }
         
         public virtual string GetSelectionColor() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectionColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetSelectionColor();
-            return returnValue;
+            return this.ocx.GetSelectionColor();
         }
         
         public virtual void SetSelectionColor(float fRed, float fGreen, float fBlue, float fAlpha) {
@@ -83,9 +75,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectionNodeMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.GetSelectionNodeMode();
-            return returnValue;
+            return this.ocx.GetSelectionNodeMode();
         }
         
         public virtual void SetRotateCamera(float fRotateXAxis, float fRotateYAxis, float fRotateZAxis) {
@@ -99,9 +89,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChildObjects", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetChildObjects(nIndex);
-            return returnValue;
+            return this.ocx.GetChildObjects(nIndex);
         }
         
         public virtual void SetWalkThroughUpAxis(ushort nAxis) {
@@ -115,9 +103,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWalkThroughUpAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.GetWalkThroughUpAxis();
-            return returnValue;
+            return this.ocx.GetWalkThroughUpAxis();
         }
         
         public virtual void DebugTrace(uint nCommand) {
@@ -145,18 +131,14 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetInterSectionLineParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetInterSectionLineParam();
-            return returnValue;
+            return this.ocx.GetInterSectionLineParam();
         }
         
         public virtual ushort GetReviewMeasureItemTextBackTransparent() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewMeasureItemTextBackTransparent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.GetReviewMeasureItemTextBackTransparent();
-            return returnValue;
+            return this.ocx.GetReviewMeasureItemTextBackTransparent();
         }
         
         public virtual void SetReviewMeasureItemTextBackTransparent(ushort nTransparent) {
@@ -184,9 +166,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestResultItemFlag", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = default(short);
-            returnValue = this.ocx.GetClashTestResultItemFlag(nTaskId, nTranslationId, nResultId);
-            return returnValue;
+            return this.ocx.GetClashTestResultItemFlag(nTaskId, nTranslationId, nResultId);
         }
         
         public virtual void SetClashTestResultItemFlag(ushort nTaskId, short nTranslationId, uint nResultId, ushort nFlag) {
@@ -214,9 +194,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelPlasticMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.GetModelPlasticMode();
-            return returnValue;
+            return this.ocx.GetModelPlasticMode();
         }
         
         public virtual void SetModelPlasticModeColor(float fAlpha, uint color) {
@@ -230,9 +208,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelPlasticModeColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetModelPlasticModeColor();
-            return returnValue;
+            return this.ocx.GetModelPlasticModeColor();
         }
         
         public virtual void SetWalkThroughModeKeyInputLock(ushort nLock) {
@@ -246,9 +222,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelFileNameInReviewData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetModelFileNameInReviewData(reviewFile);
-            return returnValue;
+            return this.ocx.GetModelFileNameInReviewData(reviewFile);
         }
         
         public virtual void AddDrawLIne() {
@@ -325,18 +299,14 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMarkupComments", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetMarkupComments(nReviewID);
-            return returnValue;
+            return this.ocx.GetMarkupComments(nReviewID);
         }
         
         public virtual uint AddMarkupComment(uint nReviewID, string szDescription, string szAuthor) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMarkupComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue = default(uint);
-            returnValue = this.ocx.AddMarkupComment(nReviewID, szDescription, szAuthor);
-            return returnValue;
+            return this.ocx.AddMarkupComment(nReviewID, szDescription, szAuthor);
         }
         
         public virtual void DeleteMarkupComment(uint nReviewID, uint nCommentID) {
@@ -357,9 +327,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUserViews", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetUserViews();
-            return returnValue;
+            return this.ocx.GetUserViews();
         }
         
         public virtual void SetDrawMarkup() {
@@ -387,18 +355,14 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFolder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue = default(uint);
-            returnValue = this.ocx.AddFolder(nFolderType, nParentID, szFolderName);
-            return returnValue;
+            return this.ocx.AddFolder(nFolderType, nParentID, szFolderName);
         }
         
         public virtual uint AddUserViewToFolder(uint nFolderID, string szSubject) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddUserViewToFolder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue = default(uint);
-            returnValue = this.ocx.AddUserViewToFolder(nFolderID, szSubject);
-            return returnValue;
+            return this.ocx.AddUserViewToFolder(nFolderID, szSubject);
         }
         
         public virtual void SetEnableSelection(ushort nEnable) {
@@ -412,9 +376,7 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnableSelection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.GetEnableSelection();
-            return returnValue;
+            return this.ocx.GetEnableSelection();
         }
         
         public virtual void OrderReview(string strSourceOrder, string strNewOrder, uint nCount) {
@@ -428,18 +390,14 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddClashTestTask", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = default(short);
-            returnValue = this.ocx.AddClashTestTask();
-            return returnValue;
+            return this.ocx.AddClashTestTask();
         }
         
         public virtual ushort GetClashTestTaskCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestTaskCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.GetClashTestTaskCount();
-            return returnValue;
+            return this.ocx.GetClashTestTaskCount();
         }
         
         public virtual void SetClashTestType(ushort nTaskId, ushort nType, ushort nRange, ushort nContact, ushort nPenet, ushort nReserved1, ushort nReserved2, ushort nReserved3, ushort nOnlyVisible) {
@@ -474,45 +432,35 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestResultItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetClashTestResultItem(nTaskId, nResultId);
-            return returnValue;
+            return this.ocx.GetClashTestResultItem(nTaskId, nResultId);
         }
         
         public virtual uint GetClashTestResultItemCount(ushort nTaskId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestResultItemCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue = default(uint);
-            returnValue = this.ocx.GetClashTestResultItemCount(nTaskId);
-            return returnValue;
+            return this.ocx.GetClashTestResultItemCount(nTaskId);
         }
         
         public virtual string SetClashTestGroupAFromModelTree(ushort nTaskId, ushort nReserved1, ushort nReserved2, ushort nReserved3) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetClashTestGroupAFromModelTree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.SetClashTestGroupAFromModelTree(nTaskId, nReserved1, nReserved2, nReserved3);
-            return returnValue;
+            return this.ocx.SetClashTestGroupAFromModelTree(nTaskId, nReserved1, nReserved2, nReserved3);
         }
         
         public virtual string SetClashTestGroupBFromModelTree(ushort nTaskId, ushort nReserved1, ushort nReserved2, ushort nReserved3) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetClashTestGroupBFromModelTree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.SetClashTestGroupBFromModelTree(nTaskId, nReserved1, nReserved2, nReserved3);
-            return returnValue;
+            return this.ocx.SetClashTestGroupBFromModelTree(nTaskId, nReserved1, nReserved2, nReserved3);
         }
         
         public virtual uint GetNewNodeIndexAfterRebuildData(uint nOldNodeIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNewNodeIndexAfterRebuildData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue = default(uint);
-            returnValue = this.ocx.GetNewNodeIndexAfterRebuildData(nOldNodeIndex);
-            return returnValue;
+            return this.ocx.GetNewNodeIndexAfterRebuildData(nOldNodeIndex);
         }
         
         public virtual void AddClashTestTranslation(ushort nTaskId, float x, float y, float z, short nAddAfterClear) {
@@ -533,27 +481,21 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestTranslationResultItemCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnValue = default(uint);
-            returnValue = this.ocx.GetClashTestTranslationResultItemCount(nTaskId, nTranslationId);
-            return returnValue;
+            return this.ocx.GetClashTestTranslationResultItemCount(nTaskId, nTranslationId);
         }
         
         public virtual string GetClashTestTranslationResultItem(ushort nTaskId, ushort nTranslationId, uint nResultId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestTranslationResultItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetClashTestTranslationResultItem(nTaskId, nTranslationId, nResultId);
-            return returnValue;
+            return this.ocx.GetClashTestTranslationResultItem(nTaskId, nTranslationId, nResultId);
         }
         
         public virtual string GetCurrentScreenToFile(ushort nWidth, ushort nHeight, ushort nQuality, ushort nFitInBound, ushort nFitForced, uint spaceColor, ushort nWindowSize) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentScreenToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetCurrentScreenToFile(nWidth, nHeight, nQuality, nFitInBound, nFitForced, spaceColor, nWindowSize);
-            return returnValue;
+            return this.ocx.GetCurrentScreenToFile(nWidth, nHeight, nQuality, nFitInBound, nFitForced, spaceColor, nWindowSize);
         }
         
         public virtual void Undo() {
@@ -574,18 +516,14 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CanUndo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.CanUndo();
-            return returnValue;
+            return this.ocx.CanUndo();
         }
         
         public virtual ushort CanRedo() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CanRedo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = default(ushort);
-            returnValue = this.ocx.CanRedo();
-            return returnValue;
+            return this.ocx.CanRedo();
         }
         
         public virtual void DeselectAll() {
@@ -613,27 +551,21 @@ namespace AxVIZCore3DMLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllObjects", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetAllObjects(nOnlyVisible, nIncludeBody);
-            return returnValue;
+            return this.ocx.GetAllObjects(nOnlyVisible, nIncludeBody);
         }
         
         public virtual string GetObjectStructure(uint nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetObjectStructure", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.GetObjectStructure(nIndex);
-            return returnValue;
+            return this.ocx.GetObjectStructure(nIndex);
         }
         
         public virtual string SetReviewItemImage(ushort nID, ushort nWidth, ushort nHeight, ushort nQuality, ushort nFitInBound, ushort nFitForced, uint spaceColor, ushort nWindowSize, ushort nUseMemoryBuffer) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetReviewItemImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = default(string);
-            returnValue = this.ocx.SetReviewItemImage(nID, nWidth, nHeight, nQuality, nFitInBound, nFitForced, spaceColor, nWindowSize, nUseMemoryBuffer);
-            return returnValue;
+            return this.ocx.SetReviewItemImage(nID, nWidth, nHeight, nQuality, nFitInBound, nFitForced, spaceColor, nWindowSize, nUseMemoryBuffer);
         }
     }
 }

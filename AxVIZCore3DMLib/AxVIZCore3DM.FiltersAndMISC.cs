@@ -7,8 +7,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderingReflection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetRenderingReflection();
-            return retVal;
+            return this.ocx.GetRenderingReflection();
         }
         
         public virtual void SetRenderingSSAO(bool bUse) {
@@ -22,8 +21,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderingSSAO", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetRenderingSSAO();
-            return retVal;
+            return this.ocx.GetRenderingSSAO();
         }
         
         public virtual void AddPosLengthRadiusMeasureOption(bool bVertexPos, bool bEdgeLength, bool bCircleRadius, bool bCircleDiameter) {
@@ -44,8 +42,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilterPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetFilterPoint();
-            return retVal;
+            return this.ocx.GetFilterPoint();
         }
         
         public virtual void SetFilterCurve(bool bUse) {
@@ -59,8 +56,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilterCurve", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetFilterCurve();
-            return retVal;
+            return this.ocx.GetFilterCurve();
         }
         
         public virtual void SetFilterEdge(bool bUse) {
@@ -74,8 +70,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilterEdge", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetFilterEdge();
-            return retVal;
+            return this.ocx.GetFilterEdge();
         }
         
         public virtual void SetFilterFace(bool bUse) {
@@ -89,8 +84,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilterFace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetFilterFace();
-            return retVal;
+            return this.ocx.GetFilterFace();
         }
         
         public virtual void SetFilterSolid(bool bUse) {
@@ -104,8 +98,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilterSolid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetFilterSolid();
-            return retVal;
+            return this.ocx.GetFilterSolid();
         }
         
         public virtual void SetFilterAxis(bool bUse) {
@@ -119,8 +112,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilterAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetFilterAxis();
-            return retVal;
+            return this.ocx.GetFilterAxis();
         }
         
         public virtual void SetRenderForcedOpaque(bool bForcesOpaque) {
@@ -134,8 +126,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderForcedOpaque", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetRenderForcedOpaque();
-            return retVal;
+            return this.ocx.GetRenderForcedOpaque();
         }
         
         public virtual void AddGeoSurfaceNormalMeasure() {
@@ -212,24 +203,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UserGeoMeasureRefPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.UserGeoMeasureRefPosition();
-            return retVal;
+            return this.ocx.UserGeoMeasureRefPosition();
         }
         
         public virtual string GetMISC(uint id) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMISC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetMISC(id);
-            return retVal;
+            return this.ocx.GetMISC(id);
         }
         
         public virtual string GetAllMISC() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllMISC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAllMISC();
-            return retVal;
+            return this.ocx.GetAllMISC();
         }
         
         public virtual void ResetSelectMISC() {
@@ -243,40 +231,35 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowMISC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetShowMISC(id, bShow);
-            return retVal;
+            return this.ocx.SetShowMISC(id, bShow);
         }
         
         public virtual bool SetShowMISCMulti(string iDs, bool bShow) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowMISCMulti", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetShowMISCMulti(iDs, bShow);
-            return retVal;
+            return this.ocx.SetShowMISCMulti(iDs, bShow);
         }
         
         public virtual bool SetSelectMISC(uint id) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelectMISC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetSelectMISC(id);
-            return retVal;
+            return this.ocx.SetSelectMISC(id);
         }
         
         public virtual bool SetSelectMISCMult(string iDs) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelectMISCMult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetSelectMISCMult(iDs);
-            return retVal;
+            return this.ocx.SetSelectMISCMult(iDs);
         }
         
         public virtual bool SetParentMISC(uint id, uint parentId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetParentMISC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetParentMISC(id, parentId);
-            return retVal;
+            return this.ocx.SetParentMISC(id, parentId);
         }
         
         public virtual void DeleteLayerNum(int num) {
@@ -304,8 +287,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderingEnvironmentShading", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetRenderingEnvironmentShading();
-            return retVal;
+            return this.ocx.GetRenderingEnvironmentShading();
         }
         
         public virtual void AddGeoCreateEdgeBy2SurfacePick() {
@@ -347,8 +329,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDraftAnalysisDisplayLayerUsage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetDraftAnalysisDisplayLayerUsage(index);
-            return retVal;
+            return this.ocx.GetDraftAnalysisDisplayLayerUsage(index);
         }
         
         public virtual void SetFileCompareDisplayType(int type) {
@@ -376,8 +357,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsInMarkupState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsInMarkupState();
-            return retVal;
+            return this.ocx.IsInMarkupState();
         }
         
         public virtual void AddGeoSurfaceSurfaceMaxHeight() {
@@ -391,8 +371,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedMNodes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSelectedMNodes();
-            return retVal;
+            return this.ocx.GetSelectedMNodes();
         }
         
         public virtual void RemoveSelectedMNodes() {
@@ -427,16 +406,14 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HasReviewItemCollisionResultView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.HasReviewItemCollisionResultView(reviewID);
-            return retVal;
+            return this.ocx.HasReviewItemCollisionResultView(reviewID);
         }
         
         public virtual bool GetClashTestResultViewMode() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestResultViewMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetClashTestResultViewMode();
-            return retVal;
+            return this.ocx.GetClashTestResultViewMode();
         }
         
         public virtual void Add3LinesByAxis() {
@@ -499,24 +476,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBCAngleInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetBCAngleInfo(nID);
-            return retVal;
+            return this.ocx.GetBCAngleInfo(nID);
         }
         
         public virtual string GetPMIData() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPMIData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetPMIData();
-            return retVal;
+            return this.ocx.GetPMIData();
         }
         
         public virtual bool SetPMIVisible(string id, bool visible) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPMIVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPMIVisible(id, visible);
-            return retVal;
+            return this.ocx.SetPMIVisible(id, visible);
         }
         
         public virtual void SetAllPMIVisible(bool visible) {
@@ -537,8 +511,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddUserViewWithDraw", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.AddUserViewWithDraw(szTitle, szDescription);
-            return retVal;
+            return this.ocx.AddUserViewWithDraw(szTitle, szDescription);
         }
         
         public virtual void AddUserViewDrawItem(short kind) {
@@ -601,8 +574,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MISLIsFillISPlane", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MISLIsFillISPlane();
-            return retVal;
+            return this.ocx.MISLIsFillISPlane();
         }
         
         public virtual void MISLUseISEdgeWithMeasure(bool bUse) {
@@ -616,8 +588,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MISLIsUseISEdgeWithMeasure", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MISLIsUseISEdgeWithMeasure();
-            return retVal;
+            return this.ocx.MISLIsUseISEdgeWithMeasure();
         }
         
         public virtual void AddGeoPickSurfacePosVertexPosEdgeLengthCircleRadius(bool bPickSucrfacePos, bool bVertexPos, bool bEdgeLength, bool bCircleRadius) {

@@ -22,8 +22,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateGroupNode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.CreateGroupNode(title, nodeType, parentId);
-            return ret;
+            return this.ocx.CreateGroupNode(title, nodeType, parentId);
         }
         
         /// <summary>
@@ -33,8 +32,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RenameGroupNode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort ret = this.ocx.RenameGroupNode(id, title);
-            return ret;
+            return this.ocx.RenameGroupNode(id, title);
         }
         
         /// <summary>
@@ -54,8 +52,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGroupNodeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort ret = this.ocx.GetGroupNodeCount();
-            return ret;
+            return this.ocx.GetGroupNodeCount();
         }
         
         /// <summary>
@@ -65,8 +62,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGroupNode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetGroupNode(id);
-            return ret;
+            return this.ocx.GetGroupNode(id);
         }
         
         /// <summary>
@@ -106,8 +102,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelNodeFromGroupNode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetModelNodeFromGroupNode(id);
-            return ret;
+            return this.ocx.GetModelNodeFromGroupNode(id);
         }
         
         /// <summary>
@@ -141,8 +136,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllGroups", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetAllGroups();
-            return ret;
+            return this.ocx.GetAllGroups();
         }
         
         /// <summary>
@@ -194,8 +188,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort ret = this.ocx.GetAniKeyNum();
-            return ret;
+            return this.ocx.GetAniKeyNum();
         }
         
         /// <summary>
@@ -215,8 +208,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationTimeLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float ret = ((float)(this.ocx.GetAniKeyAnimationTimeLength()));
-            return ret;
+            return this.ocx.GetAniKeyAnimationTimeLength();
         }
         
         /// <summary>
@@ -227,8 +219,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateAniKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort ret = this.ocx.CreateAniKey(fTime, nUseCamera, nUseModel);
-            return ret;
+            return this.ocx.CreateAniKey(fTime, nUseCamera, nUseModel);
         }
         
         /// <summary>
@@ -238,8 +229,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateMakerAniKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort ret = this.ocx.CreateMakerAniKey(fTime, strTitle);
-            return ret;
+            return this.ocx.CreateMakerAniKey(fTime, strTitle);
         }
         
         /// <summary>
@@ -249,8 +239,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetAniKeyData(id);
-            return ret;
+            return this.ocx.GetAniKeyData(id);
         }
         
         /// <summary>
@@ -271,8 +260,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationCurrentTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float ret = ((float)(this.ocx.GetAniKeyAnimationCurrentTime()));
-            return ret;
+            return this.ocx.GetAniKeyAnimationCurrentTime();
         }
         
         /// <summary>
@@ -282,8 +270,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PauseAniKeyAnimation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float ret = ((float)(this.ocx.PauseAniKeyAnimation()));
-            return ret;
+            return this.ocx.PauseAniKeyAnimation();
         }
         
         /// <summary>
@@ -315,8 +302,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMultiSectionListCommentCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.GetMultiSectionListCommentCount(nID, nSubID);
-            return ret;
+            return this.ocx.GetMultiSectionListCommentCount(nID, nSubID);
         }
         
         /// <summary>
@@ -326,8 +312,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMultiSectionListComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.AddMultiSectionListComment(nID, nSubID, strTitle, strAuthor, nCommentID, nState, strDescription);
-            return ret;
+            return this.ocx.AddMultiSectionListComment(nID, nSubID, strTitle, strAuthor, nCommentID, nState, strDescription);
         }
         
         /// <summary>
@@ -347,8 +332,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMultiSectionListCommentItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetMultiSectionListCommentItem(nID, nSubID, nCommentID);
-            return ret;
+            return this.ocx.GetMultiSectionListCommentItem(nID, nSubID, nCommentID);
         }
         
         /// <summary>
@@ -400,8 +384,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMultiSectionBoxInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetMultiSectionBoxInfo(nID);
-            return ret;
+            return this.ocx.GetMultiSectionBoxInfo(nID);
         }
         
         /// <summary>
@@ -411,8 +394,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestSurroundViewMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort ret = this.ocx.GetClashTestSurroundViewMode();
-            return ret;
+            return this.ocx.GetClashTestSurroundViewMode();
         }
         
         /// <summary>
@@ -422,8 +404,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindByCondition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint ret = this.ocx.FindByCondition(nTarget, nRecursive, nAsmOnly, nIncludeBody);
-            return ret;
+            return this.ocx.FindByCondition(nTarget, nRecursive, nAsmOnly, nIncludeBody);
         }
         
         /// <summary>
@@ -433,8 +414,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFindConditionCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort ret = this.ocx.GetFindConditionCount();
-            return ret;
+            return this.ocx.GetFindConditionCount();
         }
         
         /// <summary>
@@ -454,8 +434,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFindResultItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetFindResultItem(nIndex);
-            return ret;
+            return this.ocx.GetFindResultItem(nIndex);
         }
         
         /// <summary>
@@ -465,8 +444,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFindResultCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint ret = this.ocx.GetFindResultCount();
-            return ret;
+            return this.ocx.GetFindResultCount();
         }
         
         /// <summary>
@@ -476,8 +454,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFindConditionForNodeName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.AddFindConditionForNodeName(strNodeName, nLogicOption, nIgnoreCase, nFullMatch, nIncludePropertyValue);
-            return ret;
+            return this.ocx.AddFindConditionForNodeName(strNodeName, nLogicOption, nIgnoreCase, nFullMatch, nIncludePropertyValue);
         }
         
         /// <summary>
@@ -487,8 +464,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFindConditionForProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.AddFindConditionForProperty(strKey, strValue, nLogicOption, nIgnoreCase, nFullMatch);
-            return ret;
+            return this.ocx.AddFindConditionForProperty(strKey, strValue, nLogicOption, nIgnoreCase, nFullMatch);
         }
         
         /// <summary>
@@ -538,8 +514,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFindCondition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetFindCondition(nIndex);
-            return ret;
+            return this.ocx.GetFindCondition(nIndex);
         }
         
         /// <summary>
@@ -549,8 +524,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestTaskOption", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetClashTestTaskOption(nTaskId);
-            return ret;
+            return this.ocx.GetClashTestTaskOption(nTaskId);
         }
         
         /// <summary>
@@ -561,8 +535,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClashTestGroupObjects", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetClashTestGroupObjects(nTaskId, nTarget);
-            return ret;
+            return this.ocx.GetClashTestGroupObjects(nTaskId, nTarget);
         }
         
         /// <summary>
@@ -612,8 +585,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWalkthroughNavigationSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float ret = ((float)(this.ocx.GetWalkthroughNavigationSpeed()));
-            return ret;
+            return this.ocx.GetWalkthroughNavigationSpeed();
         }
         
         /// <summary>
@@ -623,8 +595,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWalkthroughNavigationAngularSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float ret = ((float)(this.ocx.GetWalkthroughNavigationAngularSpeed()));
-            return ret;
+            return this.ocx.GetWalkthroughNavigationAngularSpeed();
         }
         
         /// <summary>
@@ -674,8 +645,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectMovingGroupNodeIndexList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint ret = this.ocx.SelectMovingGroupNodeIndexList();
-            return ret;
+            return this.ocx.SelectMovingGroupNodeIndexList();
         }
         
         /// <summary>
@@ -715,8 +685,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMovingGroupPathItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short ret = this.ocx.AddMovingGroupPathItem(x, y, z);
-            return ret;
+            return this.ocx.AddMovingGroupPathItem(x, y, z);
         }
         
         /// <summary>
@@ -816,8 +785,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMovingGroupAnimationSpeed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float ret = ((float)(this.ocx.GetMovingGroupAnimationSpeed()));
-            return ret;
+            return this.ocx.GetMovingGroupAnimationSpeed();
         }
         
         /// <summary>
@@ -827,8 +795,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMovingGroupPathItemCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort ret = this.ocx.GetMovingGroupPathItemCount();
-            return ret;
+            return this.ocx.GetMovingGroupPathItemCount();
         }
         
         /// <summary>
@@ -838,8 +805,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMovingGroupPathItemByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetMovingGroupPathItemByIndex(nIndex);
-            return ret;
+            return this.ocx.GetMovingGroupPathItemByIndex(nIndex);
         }
         
         /// <summary>
@@ -849,8 +815,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMovingGroupPathItemById", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetMovingGroupPathItemById(nID);
-            return ret;
+            return this.ocx.GetMovingGroupPathItemById(nID);
         }
         
         /// <summary>

@@ -12,8 +12,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionFreeCurve", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionFreeCurve();
-			return RetVal;
+			return ocx.GetLoadOptionFreeCurve();
 		}
 
 		public virtual bool GetLoadOptionFreePoint()
@@ -22,8 +21,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionFreePoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionFreePoint();
-			return RetVal;
+			return ocx.GetLoadOptionFreePoint();
 		}
 
 		public virtual bool GetLoadOptionHealing()
@@ -32,8 +30,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionHealing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionHealing();
-			return RetVal;
+			return ocx.GetLoadOptionHealing();
 		}
 
 		public virtual bool GetLoadOptionHiddenEntity()
@@ -42,8 +39,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionHiddenEntity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionHiddenEntity();
-			return RetVal;
+			return ocx.GetLoadOptionHiddenEntity();
 		}
 
 		public virtual bool GetLoadOptionSuppressedEntity()
@@ -52,8 +48,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionSuppressedEntity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionSuppressedEntity();
-			return RetVal;
+			return ocx.GetLoadOptionSuppressedEntity();
 		}
 
 		public virtual void SetRenderingSilhouetteEdge(bool bUse)
@@ -71,8 +66,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderingSilhouetteEdge", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetRenderingSilhouetteEdge();
-			return RetVal;
+			return ocx.GetRenderingSilhouetteEdge();
 		}
 
 		public virtual void SetRenderingShadowMapping(bool bUse)
@@ -90,8 +84,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderingShadowMapping", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetRenderingShadowMapping();
-			return RetVal;
+			return ocx.GetRenderingShadowMapping();
 		}
 
 		public virtual void SetClashCheckMultiThread(bool bUse)
@@ -127,8 +120,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderingFXAA", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetRenderingFXAA();
-			return RetVal;
+			return ocx.GetRenderingFXAA();
 		}
 
 		public virtual void SetLoadOptionFreeSurface(bool bUse)
@@ -146,8 +138,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionFreeSurface", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionFreeSurface();
-			return RetVal;
+			return ocx.GetLoadOptionFreeSurface();
 		}
 
 		public virtual void SetLoadOptionReadVisibleLayerOnly(bool bUse)
@@ -165,8 +156,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionReadVisibleLayerOnly", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionReadVisibleLayerOnly();
-			return RetVal;
+			return ocx.GetLoadOptionReadVisibleLayerOnly();
 		}
 
 		public virtual bool GetLoadOptionGraphical()
@@ -175,8 +165,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionGraphical", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionGraphical();
-			return RetVal;
+			return ocx.GetLoadOptionGraphical();
 		}
 
 		public virtual ushort GetCadSubType()
@@ -185,8 +174,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCadSubType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.GetCadSubType();
-			return RetVal;
+			return ocx.GetCadSubType();
 		}
 
 		public virtual ushort ExportFile(string file, string nodeIndex, ushort fileType, ushort mode)
@@ -195,8 +183,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.ExportFile(file, nodeIndex, fileType, mode);
-			return RetVal;
+			return ocx.ExportFile(file, nodeIndex, fileType, mode);
 		}
 
 		public virtual short GetViewPosByRefAxisID()
@@ -205,8 +192,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewPosByRefAxisID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short RetVal = (short)ocx.GetViewPosByRefAxisID();
-			return RetVal;
+			return ocx.GetViewPosByRefAxisID();
 		}
 
 		public virtual void SetLoadOptionReadingMode(ushort mode)
@@ -224,8 +210,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionReadingMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.GetLoadOptionReadingMode();
-			return RetVal;
+			return ocx.GetLoadOptionReadingMode();
 		}
 
 		public virtual void SetLoadOptionTessMeshQuality(ushort level)
@@ -243,8 +228,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionTessMeshQuality", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.GetLoadOptionTessMeshQuality();
-			return RetVal;
+			return ocx.GetLoadOptionTessMeshQuality();
 		}
 
 		public virtual void SetLoadOptionChordLimit(ushort limit)
@@ -262,8 +246,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionChordLimit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.GetLoadOptionChordLimit();
-			return RetVal;
+			return ocx.GetLoadOptionChordLimit();
 		}
 
 		public virtual void SetLoadOptionChordHeightRatio(ushort tol)
@@ -281,8 +264,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionChordHeightRatio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.GetLoadOptionChordHeightRatio();
-			return RetVal;
+			return ocx.GetLoadOptionChordHeightRatio();
 		}
 
 		public virtual void SetLoadOptionMaximumChordHeight(float tol)
@@ -300,8 +282,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionMaximumChordHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			float RetVal = (float)(float)ocx.GetLoadOptionMaximumChordHeight();
-			return RetVal;
+			return ocx.GetLoadOptionMaximumChordHeight();
 		}
 
 		public virtual void SetLoadOptionAngleTolerance(ushort tol)
@@ -319,8 +300,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionAngleTolerance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.GetLoadOptionAngleTolerance();
-			return RetVal;
+			return ocx.GetLoadOptionAngleTolerance();
 		}
 
 		public virtual void SetLoadOptionSolids(bool bUse)
@@ -338,8 +318,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionSolids", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionSolids();
-			return RetVal;
+			return ocx.GetLoadOptionSolids();
 		}
 
 		public virtual void SetLoadOptionSurfaces(bool bUse)
@@ -357,8 +336,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionSurfaces", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionSurfaces();
-			return RetVal;
+			return ocx.GetLoadOptionSurfaces();
 		}
 
 		public virtual void SetLoadOptionWireframes(bool bUse)
@@ -376,8 +354,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionWireframes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionWireframes();
-			return RetVal;
+			return ocx.GetLoadOptionWireframes();
 		}
 
 		public virtual void SetLoadOptionAttributes(bool bUse)
@@ -395,8 +372,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionAttributes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionAttributes();
-			return RetVal;
+			return ocx.GetLoadOptionAttributes();
 		}
 
 		public virtual void SetLoadOptionConstructionAndReferences(bool bUse)
@@ -414,8 +390,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionConstructionAndReferences", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionConstructionAndReferences();
-			return RetVal;
+			return ocx.GetLoadOptionConstructionAndReferences();
 		}
 
 		public virtual void SetLoadOptionActiveFilter(bool bUse)
@@ -433,8 +408,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionActiveFilter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionActiveFilter();
-			return RetVal;
+			return ocx.GetLoadOptionActiveFilter();
 		}
 
 		public virtual void SetLoadOptionHealOrientations(bool bUse)
@@ -452,8 +426,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionHealOrientations", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionHealOrientations();
-			return RetVal;
+			return ocx.GetLoadOptionHealOrientations();
 		}
 
 		public virtual void SetLoadOptionSplitSurfaceModel(bool bUse)
@@ -471,8 +444,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionSplitSurfaceModel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionSplitSurfaceModel();
-			return RetVal;
+			return ocx.GetLoadOptionSplitSurfaceModel();
 		}
 
 		public virtual void SetLoadOptionNumberOfPrcess(ushort processNum)
@@ -490,8 +462,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionNumberOfPrcess", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.GetLoadOptionNumberOfPrcess();
-			return RetVal;
+			return ocx.GetLoadOptionNumberOfPrcess();
 		}
 
 		public virtual void SetLoadOptionConvertNURBS(bool bUse)
@@ -509,8 +480,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionConvertNURBS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionConvertNURBS();
-			return RetVal;
+			return ocx.GetLoadOptionConvertNURBS();
 		}
 
 		public virtual bool GetLoadOptionMassProp()
@@ -519,8 +489,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionMassProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionMassProp();
-			return RetVal;
+			return ocx.GetLoadOptionMassProp();
 		}
 
 		public virtual bool GetLoadOptionShell()
@@ -529,8 +498,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionShell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionShell();
-			return RetVal;
+			return ocx.GetLoadOptionShell();
 		}
 
 		public virtual bool GetLoadOptionUDA()
@@ -539,8 +507,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionUDA", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionUDA();
-			return RetVal;
+			return ocx.GetLoadOptionUDA();
 		}
 
 		public virtual bool GetLoadOptionPMI()
@@ -549,8 +516,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLoadOptionPMI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool RetVal = (bool)ocx.GetLoadOptionPMI();
-			return RetVal;
+			return ocx.GetLoadOptionPMI();
 		}
 
 		public virtual string GetVisibleBodySurfaceID(string strNodeIndex)
@@ -559,8 +525,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleBodySurfaceID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string RetVal = (string)ocx.GetVisibleBodySurfaceID(strNodeIndex);
-			return RetVal;
+			return ocx.GetVisibleBodySurfaceID(strNodeIndex);
 		}
 
 		public virtual ushort CopyAniKey(float fTime, ushort keyID)
@@ -569,8 +534,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopyAniKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			ushort RetVal = (ushort)ocx.CopyAniKey(fTime, keyID);
-			return RetVal;
+			return ocx.CopyAniKey(fTime, keyID);
 		}
 
 		public virtual string GetBodyDeleteID(bool bUseConvPart)
@@ -579,8 +543,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBodyDeleteID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string RetVal = (string)ocx.GetBodyDeleteID(bUseConvPart);
-			return RetVal;
+			return ocx.GetBodyDeleteID(bUseConvPart);
 		}
 
 		public virtual string GetBodyChangeColorID(bool bUseConvPart)
@@ -589,8 +552,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBodyChangeColorID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string RetVal = (string)ocx.GetBodyChangeColorID(bUseConvPart);
-			return RetVal;
+			return ocx.GetBodyChangeColorID(bUseConvPart);
 		}
 
 		public virtual string GetBodyMoveID(bool bUseConvPart)
@@ -599,8 +561,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBodyMoveID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string RetVal = (string)ocx.GetBodyMoveID(bUseConvPart);
-			return RetVal;
+			return ocx.GetBodyMoveID(bUseConvPart);
 		}
 
 		public virtual uint GetBodyIndex(uint nIndex)
@@ -609,8 +570,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBodyIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint RetVal = (uint)ocx.GetBodyIndex(nIndex);
-			return RetVal;
+			return ocx.GetBodyIndex(nIndex);
 		}
 
 		public virtual void AddRefAxisBy1PointAxis(float vXAxisX, float vXAxisY, float vXAxisZ, float vYAxisX, float vYAxisY, float vYAxisZ)
@@ -655,8 +615,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLogFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string RetVal = (string)ocx.GetLogFilePath();
-			return RetVal;
+			return ocx.GetLogFilePath();
 		}
 
 		public virtual string GetAnimationScreenToFile(ushort nWidth, ushort nHeight, float fTime)
@@ -665,8 +624,7 @@ namespace AxVIZCore3DMLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnimationScreenToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string RetVal = (string)ocx.GetAnimationScreenToFile(nWidth, nHeight, fTime);
-			return RetVal;
+			return ocx.GetAnimationScreenToFile(nWidth, nHeight, fTime);
 		}
 
 		public virtual void MODELTREE_OnLButtonDown(short x, short y)

@@ -68,8 +68,7 @@ namespace AxVIZCore3DMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSelectedObjectProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetSelectedObjectProperty(nIndex);
-            return str;
+            return this.ocx.GetSelectedObjectProperty(nIndex);
         }
 
         public virtual short AddUserView(string strSubject, string strDescription)
@@ -78,8 +77,7 @@ namespace AxVIZCore3DMLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddUserView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.AddUserView(strSubject, strDescription);
-            return num;
+            return this.ocx.AddUserView(strSubject, strDescription);
         }
 
         public virtual void DeleteAllUserView()
@@ -97,8 +95,7 @@ namespace AxVIZCore3DMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetReviewItemCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.GetReviewItemCount();
-            return num;
+            return this.ocx.GetReviewItemCount();
         }
 
         public virtual short GetReviewItemIdByIndex(short nIndex)
@@ -107,8 +104,7 @@ namespace AxVIZCore3DMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetReviewItemIdByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short num = this.ocx.GetReviewItemIdByIndex(nIndex);
-            return num;
+            return this.ocx.GetReviewItemIdByIndex(nIndex);
         }
 
         public virtual string GetReviewItem(short nID)
@@ -117,8 +113,7 @@ namespace AxVIZCore3DMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetReviewItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetReviewItem(nID);
-            return str;
+            return this.ocx.GetReviewItem(nID);
         }
 
         public virtual void WalkingNavigation()
@@ -235,8 +230,7 @@ namespace AxVIZCore3DMLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetMarkups", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetMarkups();
-            return str;
+            return this.ocx.GetMarkups();
         }
 
         public virtual void SetSeletedReviewItem(uint nID)

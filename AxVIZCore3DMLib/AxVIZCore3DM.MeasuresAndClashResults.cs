@@ -491,7 +491,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetReviewItemLineWidth", ActiveXInvokeKind.MethodInvoke);
             }
-            return ((float)(this.ocx.GetReviewItemLineWidth()));
+            return this.ocx.GetReviewItemLineWidth();
         }
         
         public virtual void SetReviewItemArrowHeadColor(uint colArrowHead) {
@@ -519,7 +519,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GetReviewItemArrowHeadSize", ActiveXInvokeKind.MethodInvoke);
             }
-            return ((float)(this.ocx.GetReviewItemArrowHeadSize()));
+            return this.ocx.GetReviewItemArrowHeadSize();
         }
         
         public virtual ushort GetBackgroundMode() {

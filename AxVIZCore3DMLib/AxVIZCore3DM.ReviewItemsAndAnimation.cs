@@ -19,24 +19,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetReviewString(nReviewID);
-            return returnValue;
+            return this.ocx.GetReviewString(nReviewID);
         }
         
         public virtual string GetMatrixTransUserAxis() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMatrixTransUserAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetMatrixTransUserAxis();
-            return returnValue;
+            return this.ocx.GetMatrixTransUserAxis();
         }
         
         public virtual string GetMeasureReviewDimensionParams(int id) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureReviewDimensionParams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetMeasureReviewDimensionParams(id);
-            return returnValue;
+            return this.ocx.GetMeasureReviewDimensionParams(id);
         }
         
         public virtual void Disassembly(bool bAni, int axisIdx, int selectKind, float fDistance) {
@@ -57,24 +54,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewItemPosXAxisShow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetReviewItemPosXAxisShow();
-            return returnValue;
+            return this.ocx.GetReviewItemPosXAxisShow();
         }
         
         public virtual bool GetReviewItemPosYAxisShow() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewItemPosYAxisShow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetReviewItemPosYAxisShow();
-            return returnValue;
+            return this.ocx.GetReviewItemPosYAxisShow();
         }
         
         public virtual bool GetReviewItemPosZAxisShow() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewItemPosZAxisShow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetReviewItemPosZAxisShow();
-            return returnValue;
+            return this.ocx.GetReviewItemPosZAxisShow();
         }
         
         public virtual void MISLFillISPlane(bool bUse, bool bNeedRender) {
@@ -88,8 +82,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnimationInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetAnimationInfo(id);
-            return returnValue;
+            return this.ocx.GetAnimationInfo(id);
         }
         
         public virtual void UseAniKeyAnimationShowEffect(ushort nUse) {
@@ -103,8 +96,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationShowEffect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.GetAniKeyAnimationShowEffect();
-            return returnValue;
+            return this.ocx.GetAniKeyAnimationShowEffect();
         }
         
         public virtual void SetAniKeyAnimationShowEffectTimeLength(float fSecondLength) {
@@ -118,8 +110,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationShowEffectTimeLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float returnValue = ((float)(this.ocx.GetAniKeyAnimationShowEffectTimeLength()));
-            return returnValue;
+            return this.ocx.GetAniKeyAnimationShowEffectTimeLength();
         }
         
         public virtual void SetAniKeyAnimationShowEffectMoveLength(float fMoveLength) {
@@ -133,8 +124,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationShowEffectMoveLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float returnValue = ((float)(this.ocx.GetAniKeyAnimationShowEffectMoveLength()));
-            return returnValue;
+            return this.ocx.GetAniKeyAnimationShowEffectMoveLength();
         }
         
         public virtual void SetAniKeyAnimationShowEffectMoveAxis(ushort nAxis) {
@@ -148,8 +138,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAniKeyAnimationShowEffectMoveAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.GetAniKeyAnimationShowEffectMoveAxis();
-            return returnValue;
+            return this.ocx.GetAniKeyAnimationShowEffectMoveAxis();
         }
         
         public virtual void ClearClashTestResultItemState() {
@@ -163,8 +152,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSelectNodesDifferent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.IsSelectNodesDifferent();
-            return returnValue;
+            return this.ocx.IsSelectNodesDifferent();
         }
         
         public virtual void UseMeasureTextPrefix(ushort bUse) {
@@ -178,8 +166,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsUseMeasureTextPrefix", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.IsUseMeasureTextPrefix();
-            return returnValue;
+            return this.ocx.IsUseMeasureTextPrefix();
         }
         
         public virtual void SetMeasureDisplayUnit(ushort unit) {
@@ -193,8 +180,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureDisplayUnit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.GetMeasureDisplayUnit();
-            return returnValue;
+            return this.ocx.GetMeasureDisplayUnit();
         }
         
         public virtual void UseMeasureTextDXDYDZ(ushort bUse) {
@@ -278,16 +264,14 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetZoneInnerObjects", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetZoneInnerObjects(minX, minY, minZ, maxX, maxY, maxZ, crossBoundBox);
-            return returnValue;
+            return this.ocx.GetZoneInnerObjects(minX, minY, minZ, maxX, maxY, maxZ, crossBoundBox);
         }
         
         public virtual ushort GetReviewItemCustomFlag(ushort id) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewItemCustomFlag", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.GetReviewItemCustomFlag(id);
-            return returnValue;
+            return this.ocx.GetReviewItemCustomFlag(id);
         }
         
         public virtual void SetReviewItemCustomFlag(ushort id, ushort fLAG) {
@@ -301,24 +285,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSurfaceNoteCustom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.AddSurfaceNoteCustom(title, posX, posY, posZ, textX, textY, textZ);
-            return returnValue;
+            return this.ocx.AddSurfaceNoteCustom(title, posX, posY, posZ, textX, textY, textZ);
         }
         
         public virtual ushort Add2DNoteCustom(string title, float screenX, float screenY) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Add2DNoteCustom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.Add2DNoteCustom(title, screenX, screenY);
-            return returnValue;
+            return this.ocx.Add2DNoteCustom(title, screenX, screenY);
         }
         
         public virtual ushort Add3DNoteCustom(string title, float x, float y, float z) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Add3DNoteCustom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.Add3DNoteCustom(title, x, y, z);
-            return returnValue;
+            return this.ocx.Add3DNoteCustom(title, x, y, z);
         }
         
         public virtual void SetReviewItemBackgroundColor(ushort id, uint color) {
@@ -360,8 +341,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnableUnlockedHidden", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.GetEnableUnlockedHidden(nodeIndex);
-            return returnValue;
+            return this.ocx.GetEnableUnlockedHidden(nodeIndex);
         }
         
         public virtual void AddLockedHiddenNodes(string strNodes) {
@@ -396,8 +376,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetResultViewSurroundShowRangeMulParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float returnValue = ((float)(this.ocx.GetResultViewSurroundShowRangeMulParam()));
-            return returnValue;
+            return this.ocx.GetResultViewSurroundShowRangeMulParam();
         }
         
         public virtual void ShowLinkedDistanceAccValue(ushort bShow) {
@@ -432,8 +411,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewItemExtStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetReviewItemExtStyle(id);
-            return returnValue;
+            return this.ocx.GetReviewItemExtStyle(id);
         }
         
         public virtual void LoadMultiNodes(string nodeIds, ushort showNode, ushort showProgressBar) {
@@ -454,40 +432,35 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLockedHiddenListExceptCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetLockedHiddenListExceptCursor();
-            return returnValue;
+            return this.ocx.GetLockedHiddenListExceptCursor();
         }
         
         public virtual string GetPointOnSelectedModelNearByCOG() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPointOnSelectedModelNearByCOG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetPointOnSelectedModelNearByCOG();
-            return returnValue;
+            return this.ocx.GetPointOnSelectedModelNearByCOG();
         }
         
         public virtual string GetPointOnModelNearByCOG(string nodeIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPointOnModelNearByCOG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetPointOnModelNearByCOG(nodeIndex);
-            return returnValue;
+            return this.ocx.GetPointOnModelNearByCOG(nodeIndex);
         }
         
         public virtual ushort SetLicenseFile(string file) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLicenseFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.SetLicenseFile(file);
-            return returnValue;
+            return this.ocx.SetLicenseFile(file);
         }
         
         public virtual ushort SetLicenseString(string licenseStr) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLicenseString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort returnValue = this.ocx.SetLicenseString(licenseStr);
-            return returnValue;
+            return this.ocx.SetLicenseString(licenseStr);
         }
         
         public virtual void SetRotateCameraByWorldCoordAxis(float rotateX, float rotateY, float rotateZ) {
@@ -508,8 +481,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetObjectProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetObjectProperty(nOnlyShow, nNodeIndex);
-            return returnValue;
+            return this.ocx.GetObjectProperty(nOnlyShow, nNodeIndex);
         }
         
         public virtual void SetOGLFocus() {
@@ -523,8 +495,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMouseOverColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetMouseOverColor();
-            return returnValue;
+            return this.ocx.GetMouseOverColor();
         }
         
         public virtual void SetMouseOverColor(float fAlphaColor, float fRedColor, float fGreenColor, float fBlueColor) {
@@ -580,8 +551,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetObjectsInObbArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetObjectsInObbArea(posX, posY, posZ, axisX, axisY, axisZ, axisLength, crossBoundBox);
-            return returnValue;
+            return this.ocx.GetObjectsInObbArea(posX, posY, posZ, axisX, axisY, axisZ, axisLength, crossBoundBox);
         }
     }
 }

@@ -9,8 +9,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSahderLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSahderLight();
-            return retVal;
+            return this.ocx.GetSahderLight();
         }
     
         public virtual void AddGeoCurvedSurfaceVolumeMeasure(float fThickness) {
@@ -52,8 +51,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewNoteItemLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetReviewNoteItemLineWidth()));
-            return retVal;
+            return this.ocx.GetReviewNoteItemLineWidth();
         }
         
         public virtual void SetReviewNoteItemLineWidth(float lineWidth) {
@@ -74,8 +72,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewNoteItemArrowHeadColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal = this.ocx.GetReviewNoteItemArrowHeadColor();
-            return retVal;
+            return this.ocx.GetReviewNoteItemArrowHeadColor();
         }
         
         public virtual void SetReviewNoteItemLineColor(uint colLine) {
@@ -89,8 +86,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewNoteItemLineColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal = this.ocx.GetReviewNoteItemLineColor();
-            return retVal;
+            return this.ocx.GetReviewNoteItemLineColor();
         }
         
         public virtual void SetReviewNoteItemArrowHeadSize(float fHeadSize) {
@@ -104,8 +100,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetReviewNoteItemArrowHeadSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetReviewNoteItemArrowHeadSize()));
-            return retVal;
+            return this.ocx.GetReviewNoteItemArrowHeadSize();
         }
         
         public virtual void SetSelectNonMeshNtity(bool bEnable) {
@@ -133,8 +128,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateMultiSectionLists", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.CreateMultiSectionLists(createCnt, createMISDistance, bSectionEndBound, axisIndex);
-            return retVal;
+            return this.ocx.CreateMultiSectionLists(createCnt, createMISDistance, bSectionEndBound, axisIndex);
         }
     
         public virtual string GetMiniMapImage(int width, int height, int quality)
@@ -144,8 +138,7 @@ namespace AxVIZCore3DMLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMiniMapImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = this.ocx.GetMiniMapImage(width, height, quality);
-            return retVal;
+            return this.ocx.GetMiniMapImage(width, height, quality);
         }
         
         public virtual void AddSurfaceRoughness(string title, ushort useArrow, ushort surfaceType, string allowance, string value1, string value2, ushort miscellaneous, string waviness1, string waviness2, string laySymbol, string cutoff, string spacing) {
@@ -159,64 +152,56 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnableIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetEnableIndex(nIndex);
-            return retVal;
+            return this.ocx.GetEnableIndex(nIndex);
         }
         
         public virtual string GetEnableObjectTransform(uint nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnableObjectTransform", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetEnableObjectTransform(nIndex);
-            return retVal;
+            return this.ocx.GetEnableObjectTransform(nIndex);
         }
         
         public virtual string GetVisibleBodys() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleBodys", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVisibleBodys();
-            return retVal;
+            return this.ocx.GetVisibleBodys();
         }
         
         public virtual string GetVisibleBodysColor(string strNodeIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleBodysColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVisibleBodysColor(strNodeIndex);
-            return retVal;
+            return this.ocx.GetVisibleBodysColor(strNodeIndex);
         }
         
         public virtual ushort GetEnableObjectAlpha(uint nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEnableObjectAlpha", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetEnableObjectAlpha(nIndex);
-            return retVal;
+            return this.ocx.GetEnableObjectAlpha(nIndex);
         }
         
         public virtual string GetFilePath() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFilePath();
-            return retVal;
+            return this.ocx.GetFilePath();
         }
         
         public virtual string GetVisibleBodySurfaceColor(string strNodeIndex, bool bUseConvPart) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleBodySurfaceColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVisibleBodySurfaceColor(strNodeIndex, bUseConvPart);
-            return retVal;
+            return this.ocx.GetVisibleBodySurfaceColor(strNodeIndex, bUseConvPart);
         }
         
         public virtual ushort GetVisibleBodySurfaceNum(string strNodeIndex, bool bUseConvPart) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleBodySurfaceNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetVisibleBodySurfaceNum(strNodeIndex, bUseConvPart);
-            return retVal;
+            return this.ocx.GetVisibleBodySurfaceNum(strNodeIndex, bUseConvPart);
         }
         
         public virtual void AddSurfaceTolerancing(string szTitle, float fFontScale, float fNormal_X, float fNormal_Y, float fNormal_Z, string szTopDescription, string szBottomDescription, ushort nRepCnt, string szGeomSymbol, string szGeomDescription, string szRepOne, string szRepTwo, string szRepThree) {
@@ -230,24 +215,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateMultiSectionListWithPartSelection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.CreateMultiSectionListWithPartSelection(nAxisIndex);
-            return retVal;
+            return this.ocx.CreateMultiSectionListWithPartSelection(nAxisIndex);
         }
         
         public virtual string GetVisiblePartColor(string strNodeIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisiblePartColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVisiblePartColor(strNodeIndex);
-            return retVal;
+            return this.ocx.GetVisiblePartColor(strNodeIndex);
         }
         
         public virtual string GetVisibleAssemColor(string strNodeIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleAssemColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVisibleAssemColor(strNodeIndex);
-            return retVal;
+            return this.ocx.GetVisibleAssemColor(strNodeIndex);
         }
         
         public virtual void AddGeoCylinderMinDistanceMeasure() {
@@ -275,8 +257,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeasureMassDisplayUnit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetMeasureMassDisplayUnit();
-            return retVal;
+            return this.ocx.GetMeasureMassDisplayUnit();
         }
         
         public virtual void SetNoteBackBoxSmooth(ushort smooth) {
@@ -290,8 +271,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNoteBackBoxSmooth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetNoteBackBoxSmooth();
-            return retVal;
+            return this.ocx.GetNoteBackBoxSmooth();
         }
         
         public virtual void AddGeoCylinderDistanceMeasure() {
@@ -305,16 +285,14 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderProgressive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetRenderProgressive();
-            return retVal;
+            return this.ocx.GetRenderProgressive();
         }
         
         public virtual ushort SetLicenseServer(string ip, ushort port) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLicenseServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.SetLicenseServer(ip, port);
-            return retVal;
+            return this.ocx.SetLicenseServer(ip, port);
         }
         
         public virtual void SetSelectReviewRebuild() {
@@ -335,24 +313,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHideMeasureUnitString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetHideMeasureUnitString();
-            return retVal;
+            return this.ocx.GetHideMeasureUnitString();
         }
         
         public virtual float GetHoleCenterMeasureRadiusMin() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHoleCenterMeasureRadiusMin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetHoleCenterMeasureRadiusMin()));
-            return retVal;
+            return this.ocx.GetHoleCenterMeasureRadiusMin();
         }
         
         public virtual float GetHoleCenterMeasureRadiusMax() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHoleCenterMeasureRadiusMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetHoleCenterMeasureRadiusMax()));
-            return retVal;
+            return this.ocx.GetHoleCenterMeasureRadiusMax();
         }
         
         public virtual void SetSurfaceNoteExtStyle(ushort useExtStyle, ushort positionType, string roundText, ushort fontSize, float roundRadius, uint roundTextColor, uint roundBackColor, ushort useTextRectangle, ushort frontBack) {
@@ -366,24 +341,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSurfaceNoteExtStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSurfaceNoteExtStyle();
-            return retVal;
+            return this.ocx.GetSurfaceNoteExtStyle();
         }
         
         public virtual ushort IsShowScreenItem(ushort nItem) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowScreenItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.IsShowScreenItem(nItem);
-            return retVal;
+            return this.ocx.IsShowScreenItem(nItem);
         }
         
         public virtual ushort GetRenderMode() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetRenderMode();
-            return retVal;
+            return this.ocx.GetRenderMode();
         }
         
         public virtual void SetOnlyVisibleNodeUndercut(bool bEnable) {
@@ -397,24 +369,21 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsOnlyVisibleNodeUndercut", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsOnlyVisibleNodeUndercut();
-            return retVal;
+            return this.ocx.IsOnlyVisibleNodeUndercut();
         }
         
         public virtual ushort GetVideoMemory() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoMemory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetVideoMemory();
-            return retVal;
+            return this.ocx.GetVideoMemory();
         }
         
         public virtual ushort GetVideoTotalMemory() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVideoTotalMemory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetVideoTotalMemory();
-            return retVal;
+            return this.ocx.GetVideoTotalMemory();
         }
         
         public virtual void SetOpenFlagCAD2VIZ(bool bEanble) {
@@ -456,16 +425,14 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Drawing2DAutomation_Milpin_Type1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Drawing2DAutomation_Milpin_Type1(path);
-            return retVal;
+            return this.ocx.Drawing2DAutomation_Milpin_Type1(path);
         }
         
         public virtual string GetSurfaceRoughness(ushort id) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSurfaceRoughness", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSurfaceRoughness(id);
-            return retVal;
+            return this.ocx.GetSurfaceRoughness(id);
         }
         
         public virtual void SetSurfaceRoughness(ushort id, ushort useArrow, ushort surfaceType, string allowance, string value1, string value2, ushort miscellaneous, string waviness1, string waviness2, string laySymbol, string cutoff, string spacing) {
@@ -479,8 +446,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSurfaceTolerancing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSurfaceTolerancing(id);
-            return retVal;
+            return this.ocx.GetSurfaceTolerancing(id);
         }
         
         public virtual void SetSurfaceTolerancing(ushort id, float fFontScale, float fNormal_X, float fNormal_Y, float fNormal_Z, string szTopDescription, string szBottomDescription, ushort nRepCnt, string szGeomSymbol, string szGeomDescription, string szRepOne, string szRepTwo, string szRepThree) {
@@ -501,8 +467,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelXrayMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetModelXrayMode();
-            return retVal;
+            return this.ocx.GetModelXrayMode();
         }
         
         public virtual void MergeBody() {
@@ -558,8 +523,7 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenHttpUrlVIZ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.OpenHttpUrlVIZ(modelName, strUrl);
-            return retVal;
+            return this.ocx.OpenHttpUrlVIZ(modelName, strUrl);
         }
         
         public virtual void AddGeoMergeBody() {
@@ -580,16 +544,14 @@ namespace AxVIZCore3DMLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSectionLineModeParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal = this.ocx.GetSectionLineModeParam();
-            return retVal;
+            return this.ocx.GetSectionLineModeParam();
         }
         
         public virtual bool GetRenderingPhongShading() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderingPhongShading", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetRenderingPhongShading();
-            return retVal;
+            return this.ocx.GetRenderingPhongShading();
         }
         
         public virtual void SetRenderingShadow(bool bUse) {
@@ -606,8 +568,7 @@ namespace AxVIZCore3DMLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRenderingShadow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool retVal = this.ocx.GetRenderingShadow();
-            return retVal;
+            return this.ocx.GetRenderingShadow();
         }
 
 

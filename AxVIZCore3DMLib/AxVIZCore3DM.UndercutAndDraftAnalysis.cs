@@ -30,9 +30,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsUseWireBoxRenderUnderControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort pRetVal = default(ushort);
-            pRetVal = this.ocx.IsUseWireBoxRenderUnderControl();
-            return pRetVal;
+            return this.ocx.IsUseWireBoxRenderUnderControl();
         }
 
         public virtual void UseWireBoxRenderUnderControl(ushort bUse) {
@@ -46,9 +44,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWireBoxRenderUnderControlLineColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint pRetVal = default(uint);
-            pRetVal = this.ocx.GetWireBoxRenderUnderControlLineColor();
-            return pRetVal;
+            return this.ocx.GetWireBoxRenderUnderControlLineColor();
         }
 
         public virtual void SetWireBoxRenderUnderControlLineColor(uint colLine) {
@@ -62,9 +58,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWireBoxRenderUnderControlLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float pRetVal = default(float);
-            pRetVal = ((float)(this.ocx.GetWireBoxRenderUnderControlLineWidth()));
-            return pRetVal;
+            return this.ocx.GetWireBoxRenderUnderControlLineWidth();
         }
 
         public virtual void SetWireBoxRenderUnderControlLineWidth(float fLineWidth) {
@@ -85,9 +79,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGradientAngleCrossRemainAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = default(bool);
-            pRetVal = this.ocx.GetGradientAngleCrossRemainAngle();
-            return pRetVal;
+            return this.ocx.GetGradientAngleCrossRemainAngle();
         }
 
         public virtual void SetSelectedRefAxisDirection(float vAxis1x, float vAxis1y, float vAxis1z, float vAxis2x
@@ -130,9 +122,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedRefAxisAxisDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = default(string);
-            pRetVal = this.ocx.GetSelectedRefAxisAxisDir();
-            return pRetVal;
+            return this.ocx.GetSelectedRefAxisAxisDir();
         }
 
         public virtual void EnablePreSelection(ushort enable) {
@@ -146,9 +136,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEnablePreSelection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort pRetVal = default(ushort);
-            pRetVal = this.ocx.IsEnablePreSelection();
-            return pRetVal;
+            return this.ocx.IsEnablePreSelection();
         }
 
         public virtual void MISLSetISFillPlaneColor(uint colPlaneFill) {
@@ -162,9 +150,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MISLGetISFillPlaneColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint pRetVal = default(uint);
-            pRetVal = this.ocx.MISLGetISFillPlaneColor();
-            return pRetVal;
+            return this.ocx.MISLGetISFillPlaneColor();
         }
 
         public virtual void AddGeoHoleDepthPosRadiusMeasure() {
@@ -213,27 +199,21 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGeoPickSnapData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = default(string);
-            pRetVal = this.ocx.GetGeoPickSnapData();
-            return pRetVal;
+            return this.ocx.GetGeoPickSnapData();
         }
 
         public virtual string ReviewGroupGet() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReviewGroupGet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = default(string);
-            pRetVal = this.ocx.ReviewGroupGet();
-            return pRetVal;
+            return this.ocx.ReviewGroupGet();
         }
 
         public virtual int ReviewGroupAdd(string strTitle) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReviewGroupAdd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = default(int);
-            pRetVal = this.ocx.ReviewGroupAdd(strTitle);
-            return pRetVal;
+            return this.ocx.ReviewGroupAdd(strTitle);
         }
 
         public virtual void ReviewGroupUpdate(int reviewID) {
@@ -282,9 +262,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenRaw", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = default(bool);
-            pRetVal = this.ocx.OpenRaw(raw);
-            return pRetVal;
+            return this.ocx.OpenRaw(raw);
         }
 
         public virtual void OpenCloud(string path) {
@@ -326,9 +304,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUndercurDisplayColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint pRetVal = default(uint);
-            pRetVal = this.ocx.GetUndercurDisplayColor(index);
-            return GetColorFromOleColor(pRetVal);
+            return GetColorFromOleColor(this.ocx.GetUndercurDisplayColor(index));
         }
 
         public virtual void SetUndercutSideTolAngle(float fTolAngle) {
@@ -342,9 +318,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUndercurSideTolAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float pRetVal = default(float);
-            pRetVal = ((float)(this.ocx.GetUndercurSideTolAngle()));
-            return pRetVal;
+            return this.ocx.GetUndercurSideTolAngle();
         }
 
         public virtual void SetUndercutAxisDirection(int axisIndex) {
@@ -358,9 +332,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUndercutAxisDirection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = default(int);
-            pRetVal = this.ocx.GetUndercutAxisDirection();
-            return pRetVal;
+            return this.ocx.GetUndercutAxisDirection();
         }
 
         public virtual void ShowUndercutPlane(bool bShow) {
@@ -374,9 +346,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowUndercutPlane", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = default(bool);
-            pRetVal = this.ocx.IsShowUndercutPlane();
-            return pRetVal;
+            return this.ocx.IsShowUndercutPlane();
         }
 
         public virtual void SetDraftAnalysisViewMode(bool bDraftAnalysisMode) {
@@ -397,9 +367,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDraftAnalysisDisplayColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint pRetVal = default(uint);
-            pRetVal = this.ocx.GetDraftAnalysisDisplayColor(index);
-            return GetColorFromOleColor(pRetVal);
+            return GetColorFromOleColor(this.ocx.GetDraftAnalysisDisplayColor(index));
         }
 
         public virtual void SetDraftAnalysisSideTolAngle(int index, float fTolAngle) {
@@ -413,9 +381,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDraftAnalysisSideTolAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float pRetVal = default(float);
-            pRetVal = ((float)(this.ocx.GetDraftAnalysisSideTolAngle(index)));
-            return pRetVal;
+            return this.ocx.GetDraftAnalysisSideTolAngle(index);
         }
 
         public virtual void SetDraftAnalysisAxisDirection(int axisIndex) {
@@ -429,9 +395,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDraftAnalysisAxisDirection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = default(int);
-            pRetVal = this.ocx.GetDraftAnalysisAxisDirection();
-            return pRetVal;
+            return this.ocx.GetDraftAnalysisAxisDirection();
         }
 
         public virtual void ShowDraftAnalysisPlane(bool bShow) {
@@ -445,9 +409,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowDraftAnalysisPlane", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = default(bool);
-            pRetVal = this.ocx.IsShowDraftAnalysisPlane();
-            return pRetVal;
+            return this.ocx.IsShowDraftAnalysisPlane();
         }
 
         public virtual void SetFileCompareViewMode(bool bFileCompareViewMode) {
@@ -468,9 +430,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileCompareDisplayColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint pRetVal = default(uint);
-            pRetVal = this.ocx.GetFileCompareDisplayColor(index);
-            return GetColorFromOleColor(pRetVal);
+            return GetColorFromOleColor(this.ocx.GetFileCompareDisplayColor(index));
         }
 
         public virtual void SetFileCompareDisplayColor(int index, uint color) {
@@ -484,18 +444,14 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSelectGroupPreviewImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = default(string);
-            pRetVal = this.ocx.GetCurrentSelectGroupPreviewImage(reviewID, width, height, quality);
-            return pRetVal;
+            return this.ocx.GetCurrentSelectGroupPreviewImage(reviewID, width, height, quality);
         }
 
         public virtual ushort CreateAniKeyByUserViewReviewItem(ushort nReviewItemID, float fTime, bool bModelKey, bool bCameraKey) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateAniKeyByUserViewReviewItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort pRetVal = default(ushort);
-            pRetVal = this.ocx.CreateAniKeyByUserViewReviewItem(nReviewItemID, fTime, bModelKey, bCameraKey);
-            return pRetVal;
+            return this.ocx.CreateAniKeyByUserViewReviewItem(nReviewItemID, fTime, bModelKey, bCameraKey);
         }
 
         public virtual void SetUndoredoMaxBuffSize(uint nMBLength) {
@@ -523,9 +479,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectNodeHandleDisassembleByAxis", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = default(bool);
-            pRetVal = this.ocx.GetSelectNodeHandleDisassembleByAxis();
-            return pRetVal;
+            return this.ocx.GetSelectNodeHandleDisassembleByAxis();
         }
 
         public virtual void SetSelectNodeHandleDisassembleBySphere(bool bUse) {
@@ -539,9 +493,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectNodeHandleDisassembleBySphere", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = default(bool);
-            pRetVal = this.ocx.GetSelectNodeHandleDisassembleBySphere();
-            return pRetVal;
+            return this.ocx.GetSelectNodeHandleDisassembleBySphere();
         }
 
         public virtual void ResetSelectNodeHandleDisassembleSelectionInfo() {
@@ -590,9 +542,7 @@ namespace AxVIZCore3DMLib
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBoxSelectionWithImageCapture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = default(string);
-            pRetVal = this.ocx.GetBoxSelectionWithImageCapture();
-            return pRetVal;
+            return this.ocx.GetBoxSelectionWithImageCapture();
         }
     }
 }

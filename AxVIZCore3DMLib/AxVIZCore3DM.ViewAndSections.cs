@@ -9,16 +9,14 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetReviewItemImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetReviewItemImage(nID);
-            return ret;
+            return ocx.GetReviewItemImage(nID);
         }
 
         public virtual short CreateMultiSectionList(ushort nAxisIndex, ushort nSelectedModelSize)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateMultiSectionList", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.CreateMultiSectionList(nAxisIndex, nSelectedModelSize);
-            return ret;
+            return ocx.CreateMultiSectionList(nAxisIndex, nSelectedModelSize);
         }
 
         public virtual void DeleteMultiSectionList(ushort nID)
@@ -39,8 +37,7 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ChangeMultiSectionListClipMode", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.ChangeMultiSectionListClipMode(nID, nSubID, nClipMode);
-            return ret;
+            return ocx.ChangeMultiSectionListClipMode(nID, nSubID, nClipMode);
         }
 
         public virtual void ChangeMultiSectionListClipDirection(ushort nID, short nSubID, ushort nAxisClipDirectionIndex)
@@ -54,8 +51,7 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMultiSectionListCenterPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetMultiSectionListCenterPosition(nID, nSubID);
-            return ret;
+            return ocx.GetMultiSectionListCenterPosition(nID, nSubID);
         }
 
         public virtual void SetMultiSectionListCenterPosition(ushort nID, short nSubID, float x, float y, float z)
@@ -76,8 +72,7 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ShowMultiSectionList", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ushort ret = (ushort)ocx.ShowMultiSectionList(nID, nSubID, nShow);
-            return ret;
+            return ocx.ShowMultiSectionList(nID, nSubID, nShow);
         }
 
         public virtual void SelectMultiSectionList(ushort nID, short nSubID)
@@ -91,40 +86,35 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMultiSectionListCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ushort ret = (ushort)ocx.GetMultiSectionListCount();
-            return ret;
+            return ocx.GetMultiSectionListCount();
         }
 
         public virtual short GetMultiSectionListID(ushort nIndex)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMultiSectionListID", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.GetMultiSectionListID(nIndex);
-            return ret;
+            return ocx.GetMultiSectionListID(nIndex);
         }
 
         public virtual short GetMultiSectionListType(ushort nIndex)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMultiSectionListType", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.GetMultiSectionListType(nIndex);
-            return ret;
+            return ocx.GetMultiSectionListType(nIndex);
         }
 
         public virtual short GetMultiSectionListIndex(ushort nID)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMultiSectionListIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.GetMultiSectionListIndex(nID);
-            return ret;
+            return ocx.GetMultiSectionListIndex(nID);
         }
 
         public virtual float GetMultiSectionListAxisRatePosition(ushort nID, short nSubID, ushort nAxisIndex)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMultiSectionListAxisRatePosition", AxHost.ActiveXInvokeKind.MethodInvoke);
-            float ret = (float)ocx.GetMultiSectionListAxisRatePosition(nID, nSubID, nAxisIndex);
-            return ret;
+            return ocx.GetMultiSectionListAxisRatePosition(nID, nSubID, nAxisIndex);
         }
 
         public virtual void SetMultiSectionListAxisRatePosition(ushort nID, short nSubID, ushort nAxisIndex, float fPosition)
@@ -138,16 +128,14 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMultiSectionListDirection", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.GetMultiSectionListDirection(nID, nSubID);
-            return ret;
+            return ocx.GetMultiSectionListDirection(nID, nSubID);
         }
 
         public virtual string GetMultiSectionListPlane(ushort nID, short nSubID)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMultiSectionListPlane", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetMultiSectionListPlane(nID, nSubID);
-            return ret;
+            return ocx.GetMultiSectionListPlane(nID, nSubID);
         }
 
         public virtual void SetClashTestTaskName(ushort nTaskId, string strName)
@@ -161,8 +149,7 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetClashTestTaskName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetClashTestTaskName(nTaskId);
-            return ret;
+            return ocx.GetClashTestTaskName(nTaskId);
         }
 
         public virtual void DeleteClashTestTask(ushort nTaskId)
@@ -211,16 +198,14 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsShowInterSectionPlane", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.IsShowInterSectionPlane();
-            return ret;
+            return ocx.IsShowInterSectionPlane();
         }
 
         public virtual short IsShowInterSectionEdge()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsShowInterSectionEdge", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.IsShowInterSectionEdge();
-            return ret;
+            return ocx.IsShowInterSectionEdge();
         }
 
         public virtual void SetInterSectionByScreenHorizontal(ushort nID, short nSubID)
@@ -283,16 +268,14 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Open", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ushort ret = (ushort)ocx.Open(file, nAutoLoadModel, nUseShapeCache);
-            return ret;
+            return ocx.Open(file, nAutoLoadModel, nUseShapeCache);
         }
 
         public virtual ushort ImportFile(string file, ushort nAutoLoadModel, ushort nUseShapeCache)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ImportFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ushort ret = (ushort)ocx.ImportFile(file, nAutoLoadModel, nUseShapeCache);
-            return ret;
+            return ocx.ImportFile(file, nAutoLoadModel, nUseShapeCache);
         }
 
         public virtual void Close()
@@ -306,24 +289,21 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAllParts", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetAllParts();
-            return ret;
+            return ocx.GetAllParts();
         }
 
         public virtual string GetVisibleParts()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetVisibleParts", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetVisibleParts();
-            return ret;
+            return ocx.GetVisibleParts();
         }
 
         public virtual string GetRootKey()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetRootKey", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetRootKey();
-            return ret;
+            return ocx.GetRootKey();
         }
 
         public virtual void ShowObject(uint nIndex, ushort bVisible, ushort bEnableFit)
@@ -337,8 +317,7 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsPartVisible", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.IsPartVisible(nIndex);
-            return ret;
+            return ocx.IsPartVisible(nIndex);
         }
 
         public virtual void ShowAll()
@@ -359,8 +338,7 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsSelected", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ushort ret = (ushort)ocx.IsSelected(nIndex);
-            return ret;
+            return ocx.IsSelected(nIndex);
         }
 
         public virtual void SelectAll()
@@ -395,48 +373,42 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetSelectedParts", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetSelectedParts();
-            return ret;
+            return ocx.GetSelectedParts();
         }
 
         public virtual string GetRootKeys()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetRootKeys", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetRootKeys();
-            return ret;
+            return ocx.GetRootKeys();
         }
 
         public virtual string GetPropertyStr(uint nIndex, string strKey)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetPropertyStr", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetPropertyStr(nIndex, strKey);
-            return ret;
+            return ocx.GetPropertyStr(nIndex, strKey);
         }
 
         public virtual short HasProperty(uint nIndex, string strKey)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("HasProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.HasProperty(nIndex, strKey);
-            return ret;
+            return ocx.HasProperty(nIndex, strKey);
         }
 
         public virtual string GetPropertyData(int nIndex)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetPropertyData", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string ret = (string)ocx.GetPropertyData(nIndex);
-            return ret;
+            return ocx.GetPropertyData(nIndex);
         }
 
         public virtual ushort GetModelNavigationWidth()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetModelNavigationWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ushort ret = (ushort)ocx.GetModelNavigationWidth();
-            return ret;
+            return ocx.GetModelNavigationWidth();
         }
 
         public virtual void SetModelNavigationWidth(ushort nWidth)
@@ -464,8 +436,7 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsReviewDataChanged", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short ret = (short)ocx.IsReviewDataChanged();
-            return ret;
+            return ocx.IsReviewDataChanged();
         }
 
         public virtual void SaveReviewFile()
@@ -598,16 +569,14 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetSelectedObjectColor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            uint ret = (uint)ocx.GetSelectedObjectColor();
-            return ret;
+            return ocx.GetSelectedObjectColor();
         }
 
         public virtual float GetSelectedObjectAlpha()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetSelectedObjectAlpha", AxHost.ActiveXInvokeKind.MethodInvoke);
-            float ret = (float)ocx.GetSelectedObjectAlpha();
-            return ret;
+            return ocx.GetSelectedObjectAlpha();
         }
 
         public virtual void SetSelectedObjectAlpha(ushort alpha)
@@ -642,8 +611,7 @@ namespace AxVIZCore3DMLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetProjectionMode", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ushort ret = (ushort)ocx.GetProjectionMode();
-            return ret;
+            return ocx.GetProjectionMode();
         }
     }
 }
