@@ -21,27 +21,27 @@ namespace AxVIZCore2DMLib
 		{
 			add
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onUpdateReview = this.onUpdateReviewHandler;
 				do
 				{
-					handler2 = onUpdateReview;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-					onUpdateReview = System.Threading.Interlocked.CompareExchange(ref onUpdateReviewHandler, handler3, handler2);
+					prev = onUpdateReview;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Combine(prev, value);
+					onUpdateReview = System.Threading.Interlocked.CompareExchange(ref onUpdateReviewHandler, next, prev);
 				}
-				while (onUpdateReview != handler2);
+				while (onUpdateReview != prev);
 			}
 			remove
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onUpdateReview = this.onUpdateReviewHandler;
 				do
 				{
-					handler2 = onUpdateReview;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-					onUpdateReview = System.Threading.Interlocked.CompareExchange(ref onUpdateReviewHandler, handler3, handler2);
+					prev = onUpdateReview;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Remove(prev, value);
+					onUpdateReview = System.Threading.Interlocked.CompareExchange(ref onUpdateReviewHandler, next, prev);
 				}
-				while (onUpdateReview != handler2);
+				while (onUpdateReview != prev);
 			}
 		}
 
@@ -50,27 +50,27 @@ namespace AxVIZCore2DMLib
 		{
 			add
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onProgressShow = this.onProgressShowHandler;
 				do
 				{
-					handler2 = onProgressShow;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-					onProgressShow = System.Threading.Interlocked.CompareExchange(ref onProgressShowHandler, handler3, handler2);
+					prev = onProgressShow;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Combine(prev, value);
+					onProgressShow = System.Threading.Interlocked.CompareExchange(ref onProgressShowHandler, next, prev);
 				}
-				while (onProgressShow != handler2);
+				while (onProgressShow != prev);
 			}
 			remove
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onProgressShow = this.onProgressShowHandler;
 				do
 				{
-					handler2 = onProgressShow;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-					onProgressShow = System.Threading.Interlocked.CompareExchange(ref onProgressShowHandler, handler3, handler2);
+					prev = onProgressShow;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Remove(prev, value);
+					onProgressShow = System.Threading.Interlocked.CompareExchange(ref onProgressShowHandler, next, prev);
 				}
-				while (onProgressShow != handler2);
+				while (onProgressShow != prev);
 			}
 		}
 
@@ -79,27 +79,27 @@ namespace AxVIZCore2DMLib
 		{
 			add
 			{
-				_DVIZCore2DMEvents_OnProgressStateEventHandler handler2;
+				_DVIZCore2DMEvents_OnProgressStateEventHandler prev;
 				_DVIZCore2DMEvents_OnProgressStateEventHandler onProgressState = this.onProgressStateHandler;
 				do
 				{
-					handler2 = onProgressState;
-					_DVIZCore2DMEvents_OnProgressStateEventHandler handler3 = (_DVIZCore2DMEvents_OnProgressStateEventHandler)System.Delegate.Combine(handler2, value);
-					onProgressState = System.Threading.Interlocked.CompareExchange(ref onProgressStateHandler, handler3, handler2);
+					prev = onProgressState;
+					_DVIZCore2DMEvents_OnProgressStateEventHandler next = (_DVIZCore2DMEvents_OnProgressStateEventHandler)System.Delegate.Combine(prev, value);
+					onProgressState = System.Threading.Interlocked.CompareExchange(ref onProgressStateHandler, next, prev);
 				}
-				while (onProgressState != handler2);
+				while (onProgressState != prev);
 			}
 			remove
 			{
-				_DVIZCore2DMEvents_OnProgressStateEventHandler handler2;
+				_DVIZCore2DMEvents_OnProgressStateEventHandler prev;
 				_DVIZCore2DMEvents_OnProgressStateEventHandler onProgressState = this.onProgressStateHandler;
 				do
 				{
-					handler2 = onProgressState;
-					_DVIZCore2DMEvents_OnProgressStateEventHandler handler3 = (_DVIZCore2DMEvents_OnProgressStateEventHandler)System.Delegate.Remove(handler2, value);
-					onProgressState = System.Threading.Interlocked.CompareExchange(ref onProgressStateHandler, handler3, handler2);
+					prev = onProgressState;
+					_DVIZCore2DMEvents_OnProgressStateEventHandler next = (_DVIZCore2DMEvents_OnProgressStateEventHandler)System.Delegate.Remove(prev, value);
+					onProgressState = System.Threading.Interlocked.CompareExchange(ref onProgressStateHandler, next, prev);
 				}
-				while (onProgressState != handler2);
+				while (onProgressState != prev);
 			}
 		}
 
@@ -108,27 +108,27 @@ namespace AxVIZCore2DMLib
 		{
 			add
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onProgressHide = this.onProgressHideHandler;
 				do
 				{
-					handler2 = onProgressHide;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-					onProgressHide = System.Threading.Interlocked.CompareExchange(ref onProgressHideHandler, handler3, handler2);
+					prev = onProgressHide;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Combine(prev, value);
+					onProgressHide = System.Threading.Interlocked.CompareExchange(ref onProgressHideHandler, next, prev);
 				}
-				while (onProgressHide != handler2);
+				while (onProgressHide != prev);
 			}
 			remove
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onProgressHide = this.onProgressHideHandler;
 				do
 				{
-					handler2 = onProgressHide;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-					onProgressHide = System.Threading.Interlocked.CompareExchange(ref onProgressHideHandler, handler3, handler2);
+					prev = onProgressHide;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Remove(prev, value);
+					onProgressHide = System.Threading.Interlocked.CompareExchange(ref onProgressHideHandler, next, prev);
 				}
-				while (onProgressHide != handler2);
+				while (onProgressHide != prev);
 			}
 		}
 
@@ -137,27 +137,27 @@ namespace AxVIZCore2DMLib
 		{
 			add
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onInitializedVIZCore2D = this.onInitializedVIZCore2DHandler;
 				do
 				{
-					handler2 = onInitializedVIZCore2D;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-					onInitializedVIZCore2D = System.Threading.Interlocked.CompareExchange(ref onInitializedVIZCore2DHandler, handler3, handler2);
+					prev = onInitializedVIZCore2D;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Combine(prev, value);
+					onInitializedVIZCore2D = System.Threading.Interlocked.CompareExchange(ref onInitializedVIZCore2DHandler, next, prev);
 				}
-				while (onInitializedVIZCore2D != handler2);
+				while (onInitializedVIZCore2D != prev);
 			}
 			remove
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onInitializedVIZCore2D = this.onInitializedVIZCore2DHandler;
 				do
 				{
-					handler2 = onInitializedVIZCore2D;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-					onInitializedVIZCore2D = System.Threading.Interlocked.CompareExchange(ref onInitializedVIZCore2DHandler, handler3, handler2);
+					prev = onInitializedVIZCore2D;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Remove(prev, value);
+					onInitializedVIZCore2D = System.Threading.Interlocked.CompareExchange(ref onInitializedVIZCore2DHandler, next, prev);
 				}
-				while (onInitializedVIZCore2D != handler2);
+				while (onInitializedVIZCore2D != prev);
 			}
 		}
 
@@ -166,27 +166,27 @@ namespace AxVIZCore2DMLib
 		{
 			add
 			{
-				_DVIZCore2DMEvents_OnDragPrintAreaEventHandler handler2;
+				_DVIZCore2DMEvents_OnDragPrintAreaEventHandler prev;
 				_DVIZCore2DMEvents_OnDragPrintAreaEventHandler onDragPrintArea = this.onDragPrintAreaHandler;
 				do
 				{
-					handler2 = onDragPrintArea;
-					_DVIZCore2DMEvents_OnDragPrintAreaEventHandler handler3 = (_DVIZCore2DMEvents_OnDragPrintAreaEventHandler)System.Delegate.Combine(handler2, value);
-					onDragPrintArea = System.Threading.Interlocked.CompareExchange(ref onDragPrintAreaHandler, handler3, handler2);
+					prev = onDragPrintArea;
+					_DVIZCore2DMEvents_OnDragPrintAreaEventHandler next = (_DVIZCore2DMEvents_OnDragPrintAreaEventHandler)System.Delegate.Combine(prev, value);
+					onDragPrintArea = System.Threading.Interlocked.CompareExchange(ref onDragPrintAreaHandler, next, prev);
 				}
-				while (onDragPrintArea != handler2);
+				while (onDragPrintArea != prev);
 			}
 			remove
 			{
-				_DVIZCore2DMEvents_OnDragPrintAreaEventHandler handler2;
+				_DVIZCore2DMEvents_OnDragPrintAreaEventHandler prev;
 				_DVIZCore2DMEvents_OnDragPrintAreaEventHandler onDragPrintArea = this.onDragPrintAreaHandler;
 				do
 				{
-					handler2 = onDragPrintArea;
-					_DVIZCore2DMEvents_OnDragPrintAreaEventHandler handler3 = (_DVIZCore2DMEvents_OnDragPrintAreaEventHandler)System.Delegate.Remove(handler2, value);
-					onDragPrintArea = System.Threading.Interlocked.CompareExchange(ref onDragPrintAreaHandler, handler3, handler2);
+					prev = onDragPrintArea;
+					_DVIZCore2DMEvents_OnDragPrintAreaEventHandler next = (_DVIZCore2DMEvents_OnDragPrintAreaEventHandler)System.Delegate.Remove(prev, value);
+					onDragPrintArea = System.Threading.Interlocked.CompareExchange(ref onDragPrintAreaHandler, next, prev);
 				}
-				while (onDragPrintArea != handler2);
+				while (onDragPrintArea != prev);
 			}
 		}
 
@@ -195,27 +195,27 @@ namespace AxVIZCore2DMLib
 		{
 			add
 			{
-				_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler handler2;
+				_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler prev;
 				_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler onCompareFileSelected = this.onCompareFileSelectedHandler;
 				do
 				{
-					handler2 = onCompareFileSelected;
-					_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler handler3 = (_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler)System.Delegate.Combine(handler2, value);
-					onCompareFileSelected = System.Threading.Interlocked.CompareExchange(ref onCompareFileSelectedHandler, handler3, handler2);
+					prev = onCompareFileSelected;
+					_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler next = (_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler)System.Delegate.Combine(prev, value);
+					onCompareFileSelected = System.Threading.Interlocked.CompareExchange(ref onCompareFileSelectedHandler, next, prev);
 				}
-				while (onCompareFileSelected != handler2);
+				while (onCompareFileSelected != prev);
 			}
 			remove
 			{
-				_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler handler2;
+				_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler prev;
 				_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler onCompareFileSelected = this.onCompareFileSelectedHandler;
 				do
 				{
-					handler2 = onCompareFileSelected;
-					_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler handler3 = (_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler)System.Delegate.Remove(handler2, value);
-					onCompareFileSelected = System.Threading.Interlocked.CompareExchange(ref onCompareFileSelectedHandler, handler3, handler2);
+					prev = onCompareFileSelected;
+					_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler next = (_DVIZCore2DMEvents_OnCompareFileSelectedEventHandler)System.Delegate.Remove(prev, value);
+					onCompareFileSelected = System.Threading.Interlocked.CompareExchange(ref onCompareFileSelectedHandler, next, prev);
 				}
-				while (onCompareFileSelected != handler2);
+				while (onCompareFileSelected != prev);
 			}
 		}
 
@@ -224,27 +224,27 @@ namespace AxVIZCore2DMLib
 		{
 			add
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onCompareClose = this.onCompareCloseHandler;
 				do
 				{
-					handler2 = onCompareClose;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-					onCompareClose = System.Threading.Interlocked.CompareExchange(ref onCompareCloseHandler, handler3, handler2);
+					prev = onCompareClose;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Combine(prev, value);
+					onCompareClose = System.Threading.Interlocked.CompareExchange(ref onCompareCloseHandler, next, prev);
 				}
-				while (onCompareClose != handler2);
+				while (onCompareClose != prev);
 			}
 			remove
 			{
-				System.EventHandler handler2;
+				System.EventHandler prev;
 				System.EventHandler onCompareClose = this.onCompareCloseHandler;
 				do
 				{
-					handler2 = onCompareClose;
-					System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-					onCompareClose = System.Threading.Interlocked.CompareExchange(ref onCompareCloseHandler, handler3, handler2);
+					prev = onCompareClose;
+					System.EventHandler next = (System.EventHandler)System.Delegate.Remove(prev, value);
+					onCompareClose = System.Threading.Interlocked.CompareExchange(ref onCompareCloseHandler, next, prev);
 				}
-				while (onCompareClose != handler2);
+				while (onCompareClose != prev);
 			}
 		}
 
