@@ -27,8 +27,6 @@ namespace VIZRegister
             }
             try
             {
-                string szPmPath = szProgramPath;
-                string szICONPath = szIconPath;
                 if (bEnable)
                 {
                     using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(string.Format(".{0}", szExt)))
@@ -56,7 +54,7 @@ namespace VIZRegister
                     {
                         using (RegistryKey myKey = key.CreateSubKey("DefaultIcon"))
                         {
-                            myKey.SetValue(null, szICONPath);
+                            myKey.SetValue(null, szIconPath);
                         }
 
 
@@ -67,7 +65,7 @@ namespace VIZRegister
                                 kindOfSubKey.SetValue(null, "&Open");
                                 using (RegistryKey subSubKmyKey = kindOfSubKey.CreateSubKey("command"))
                                 {
-                                    subSubKmyKey.SetValue(null, String.Format("\"{0}\" \"%1\"", szPmPath));
+                                    subSubKmyKey.SetValue(null, String.Format("\"{0}\" \"%1\"", szProgramPath));
                                 }
                             }
                         }

@@ -650,7 +650,7 @@ namespace eXportExcel
             {
                 ModelTreeData data = list[i];
 
-                Aspose.Cells.Cell cell = ws.Cells[rowIdx + i, colIdx + Convert.ToInt32(data._Level)];
+                Aspose.Cells.Cell cell = ws.Cells[rowIdx + i, colIdx + data._Level];
                 Aspose.Cells.Style style = cell.GetStyle();
 
                 style.Font.Size = 11;
@@ -671,7 +671,7 @@ namespace eXportExcel
                 ws.Cells.SetRowHeightPixel(rowIdx + i, 25);
 
                 //컬럼 너비 조정
-                int tempCol = colIdx + Convert.ToInt32(data._Level);
+                int tempCol = colIdx + data._Level;
                 ws.AutoFitColumn(tempCol);
                 int w = ws.Cells.GetColumnWidthPixel(tempCol);
                 if (w < 100)    //최소값 조정
@@ -689,11 +689,7 @@ namespace eXportExcel
                 {
                     try
                     {
-                        Image.GetThumbnailImageAbort myCallBack = new Image.GetThumbnailImageAbort(ThumbnailCallback);
-
-                        Bitmap bm = new Bitmap(strPath);
-
-                        return bm;
+                        return new Bitmap(strPath);
                     }
                     catch (Exception ex)
                     {
