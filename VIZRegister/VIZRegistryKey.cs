@@ -60,12 +60,12 @@ namespace VIZRegister
 
                         using (RegistryKey myKey = key.CreateSubKey("shell"))
                         {
-                            using (RegistryKey kindOfSubKey = myKey.CreateSubKey("open"))
+                            using (RegistryKey openKey = myKey.CreateSubKey("open"))
                             {
-                                kindOfSubKey.SetValue(null, "&Open");
-                                using (RegistryKey subSubKmyKey = kindOfSubKey.CreateSubKey("command"))
+                                openKey.SetValue(null, "&Open");
+                                using (RegistryKey commandKey = openKey.CreateSubKey("command"))
                                 {
-                                    subSubKmyKey.SetValue(null, String.Format("\"{0}\" \"%1\"", szProgramPath));
+                                    commandKey.SetValue(null, String.Format("\"{0}\" \"%1\"", szProgramPath));
                                 }
                             }
                         }
